@@ -1,4 +1,5 @@
 using daltavik.Utility;
+using XSwfPlayerforWin = daltavik.Utility.XSwfPlayerforWin;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -134,7 +134,7 @@ namespace daltavik.client
                 string imageName = string.Empty;
                 dicImageIcon = ImageHelper.getImageScopeFromXML(xmlPath, out imageName, "ProfileCategoryIcons");
                 dicImageIconList = ImageHelper.getImageScopeFromXML(xmlPath, out imageName, "ProfileListIcons");
-                BigImage = (Bitmap)Bitmap.FromFile(Application.StartupPath + "\\Skins\\Default\\" + imageName);
+                BigImage = (Bitmap)Bitmap.FromFile(Path.Combine(Application.StartupPath, "skins", "default", imageName));
 
             }
             catch (Exception ex)

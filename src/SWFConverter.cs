@@ -11,7 +11,6 @@
  */
 namespace daltavik.client
 {
-    using AxInterop.ShockwaveFlashObjects;
     using daltavik.Controls;
     using daltavik.Utility;
     using daltavik.Utility.XSwfPlayerDef;
