@@ -1,0 +1,37 @@
+using Microsoft.Win32;
+
+namespace daltavik.Utility
+{
+    /// <summary>Reads and writes string values under one registry root.</summary>
+    public class RegistryKeys
+    {
+        private RegistryKey root;
+
+        /// <summary>root: "CURRENT_USER" or "LOCAL_MACHINE".</summary>
+        public RegistryKeys(string root)
+        {
+            this.root = root == "LOCAL_MACHINE" ? Registry.LocalMachine : Registry.CurrentUser;
+        }
+
+        /// <summary>The value name under path, or defaultValue when the key or value is missing.</summary>
+        public string GetRegVal(string path, string name, string defaultValue)
+        {
+            using (RegistryKey key = root.OpenSubKey(path))
+            {
+                if (key == null)
+                    return defaultValue;
+                object value = key.GetValue(name);
+                return value == null ? defaultValue : value.ToString();
+            }
+        }
+
+        /// <summary>Stores value as name under path, creating the key.</summary>
+        public void SetRegVal(string path, string name, string value)
+        {
+            using (RegistryKey key = root.CreateSubKey(path))
+            {
+                key.SetValue(name, value);
+            }
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+
+/// <summary>
+/// One UI thread with a message loop that every test which makes forms shares. Modal dialogs
+/// opened with Post keep pumping, so later Invoke calls reach them.
+/// </summary>
+static class Ui
+{
+    static readonly Form host;
+
+    static Ui()
+    {
+        var ready = new ManualResetEvent(false);
+        Form made = null;
+        var thread = new Thread(() =>
+        {
+            made = new Form();
+            IntPtr handle = made.Handle;
+            ready.Set();
+            Application.Run();
+        });
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.IsBackground = true;
+        thread.Start();
+        ready.WaitOne();
+        host = made;
+    }
+
+    public static T Invoke<T>(Func<T> f) { return (T)host.Invoke(f); }
+
+    public static void Invoke(Action a) { host.Invoke(a); }
+
+    /// <summary>Runs an action that may block in a modal loop (ShowDialog, MessageBox).</summary>
+    public static void Post(Action a) { host.BeginInvoke(a); }
+
+    /// <summary>Lets the UI thread run its timers and queued work for a while.</summary>
+    public static void Pump(int ms)
+    {
+        Thread.Sleep(ms);
+        Invoke(() => Application.DoEvents());
+    }
+
+    public static void WaitFor(Func<bool> condition, int ms = 10000)
+    {
+        var end = DateTime.Now.AddMilliseconds(ms);
+        while (!Invoke(condition))
+        {
+            if (DateTime.Now > end) throw new TimeoutException("condition not met");
+            Thread.Sleep(20);
+        }
+    }
+
+    public static T Open<T>() where T : Form
+    {
+        T form = null;
+        WaitFor(() => (form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible)) != null);
+        return form;
+    }
+
+    /// <summary>Waits for the message box that MsgBox shows, answers it and returns its text.</summary>
+    public static string Answer(DialogResult answer)
+    {
+        Form box = null;
+        WaitFor(() => (box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null);
+        return Invoke(() =>
+        {
+            string text = string.Join("\n", box.Controls.Cast<Control>().Select(c => c.Text).Concat(new[] { box.Text }));
+            box.DialogResult = answer;
+            box.Close();
+            return text;
+        });
+    }
+
+    public static void Call(object target, string method, params object[] args)
+    {
+        Invoke(() => target.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(target, args));
+    }
+}
