@@ -424,7 +424,7 @@ namespace daltavik.client
             // CheckFullView_Label
             // 
             this.CheckFullView_Label.BackColor = System.Drawing.Color.Transparent;
-            this.CheckFullView_Label.Location = new System.Drawing.Point(72, 294);
+            this.CheckFullView_Label.Location = new System.Drawing.Point(466, 517);
             this.CheckFullView_Label.Name = "CheckFullView_Label";
             this.CheckFullView_Label.Size = new System.Drawing.Size(160, 21);
             this.CheckFullView_Label.TabIndex = 44;
@@ -440,7 +440,7 @@ namespace daltavik.client
             // 
             this.FrameRateValue_Lable.BackColor = System.Drawing.Color.Transparent;
             this.FrameRateValue_Lable.ForeColor = System.Drawing.Color.White;
-            this.FrameRateValue_Lable.Location = new System.Drawing.Point(441, 261);
+            this.FrameRateValue_Lable.Location = new System.Drawing.Point(115, 545);
             this.FrameRateValue_Lable.Name = "FrameRateValue_Lable";
             this.FrameRateValue_Lable.Size = new System.Drawing.Size(77, 12);
             this.FrameRateValue_Lable.TabIndex = 60;
@@ -449,7 +449,7 @@ namespace daltavik.client
             // 
             this.FrameRate_Lable.BackColor = System.Drawing.Color.Transparent;
             this.FrameRate_Lable.ForeColor = System.Drawing.Color.White;
-            this.FrameRate_Lable.Location = new System.Drawing.Point(362, 261);
+            this.FrameRate_Lable.Location = new System.Drawing.Point(17, 545);
             this.FrameRate_Lable.Name = "FrameRate_Lable";
             this.FrameRate_Lable.Size = new System.Drawing.Size(77, 12);
             this.FrameRate_Lable.TabIndex = 61;
@@ -459,7 +459,7 @@ namespace daltavik.client
             // 
             this.TotalLengthValue_Lable.BackColor = System.Drawing.Color.Transparent;
             this.TotalLengthValue_Lable.ForeColor = System.Drawing.Color.White;
-            this.TotalLengthValue_Lable.Location = new System.Drawing.Point(441, 215);
+            this.TotalLengthValue_Lable.Location = new System.Drawing.Point(320, 517);
             this.TotalLengthValue_Lable.Name = "TotalLengthValue_Lable";
             this.TotalLengthValue_Lable.Size = new System.Drawing.Size(89, 12);
             this.TotalLengthValue_Lable.TabIndex = 63;
@@ -468,7 +468,7 @@ namespace daltavik.client
             // 
             this.SizeValue_Lable.BackColor = System.Drawing.Color.Transparent;
             this.SizeValue_Lable.ForeColor = System.Drawing.Color.White;
-            this.SizeValue_Lable.Location = new System.Drawing.Point(441, 311);
+            this.SizeValue_Lable.Location = new System.Drawing.Point(320, 545);
             this.SizeValue_Lable.Name = "SizeValue_Lable";
             this.SizeValue_Lable.Size = new System.Drawing.Size(77, 15);
             this.SizeValue_Lable.TabIndex = 64;
@@ -477,7 +477,7 @@ namespace daltavik.client
             // 
             this.TotalLength_Lable.BackColor = System.Drawing.Color.Transparent;
             this.TotalLength_Lable.ForeColor = System.Drawing.Color.White;
-            this.TotalLength_Lable.Location = new System.Drawing.Point(354, 215);
+            this.TotalLength_Lable.Location = new System.Drawing.Point(230, 517);
             this.TotalLength_Lable.Name = "TotalLength_Lable";
             this.TotalLength_Lable.Size = new System.Drawing.Size(89, 12);
             this.TotalLength_Lable.TabIndex = 62;
@@ -487,7 +487,7 @@ namespace daltavik.client
             // 
             this.Size_Lable.BackColor = System.Drawing.Color.Transparent;
             this.Size_Lable.ForeColor = System.Drawing.Color.White;
-            this.Size_Lable.Location = new System.Drawing.Point(362, 311);
+            this.Size_Lable.Location = new System.Drawing.Point(230, 545);
             this.Size_Lable.Name = "Size_Lable";
             this.Size_Lable.Size = new System.Drawing.Size(77, 12);
             this.Size_Lable.TabIndex = 65;
@@ -497,7 +497,7 @@ namespace daltavik.client
             // 
             this.VersionValue_Lable.BackColor = System.Drawing.Color.Transparent;
             this.VersionValue_Lable.ForeColor = System.Drawing.Color.White;
-            this.VersionValue_Lable.Location = new System.Drawing.Point(441, 161);
+            this.VersionValue_Lable.Location = new System.Drawing.Point(115, 517);
             this.VersionValue_Lable.Name = "VersionValue_Lable";
             this.VersionValue_Lable.Size = new System.Drawing.Size(93, 17);
             this.VersionValue_Lable.TabIndex = 58;
@@ -506,7 +506,7 @@ namespace daltavik.client
             // 
             this.Version_Lable.BackColor = System.Drawing.Color.Transparent;
             this.Version_Lable.ForeColor = System.Drawing.Color.White;
-            this.Version_Lable.Location = new System.Drawing.Point(341, 161);
+            this.Version_Lable.Location = new System.Drawing.Point(17, 517);
             this.Version_Lable.Name = "Version_Lable";
             this.Version_Lable.Size = new System.Drawing.Size(98, 17);
             this.Version_Lable.TabIndex = 59;
@@ -519,7 +519,7 @@ namespace daltavik.client
             this.Stop_Btn.DisabledImage = null;
             this.Stop_Btn.DownImage = null;
             this.Stop_Btn.HoverImage = null;
-            this.Stop_Btn.Location = new System.Drawing.Point(174, 347);
+            this.Stop_Btn.Location = new System.Drawing.Point(88, 482);
             this.Stop_Btn.Name = "Stop_Btn";
             this.Stop_Btn.NormalImage = null;
             this.Stop_Btn.Size = new System.Drawing.Size(34, 28);
@@ -534,7 +534,7 @@ namespace daltavik.client
             this.progressBar.BtnRect = new System.Drawing.Rectangle(0, 0, 12, 12);
             this.progressBar.CurrentSecond = 0;
             this.progressBar.IsMove = false;
-            this.progressBar.Location = new System.Drawing.Point(250, 363);
+            this.progressBar.Location = new System.Drawing.Point(130, 490);
             this.progressBar.Name = "progressBar";
             this.progressBar.PlanBtnDown = ((System.Drawing.Bitmap)(resources.GetObject("progressBar.PlanBtnDown")));
             this.progressBar.PlanBtnNol = ((System.Drawing.Bitmap)(resources.GetObject("progressBar.PlanBtnNol")));
@@ -543,7 +543,7 @@ namespace daltavik.client
             this.progressBar.PlanMid = ((System.Drawing.Bitmap)(resources.GetObject("progressBar.PlanMid")));
             this.progressBar.PlanMidOn = ((System.Drawing.Bitmap)(resources.GetObject("progressBar.PlanMidOn")));
             this.progressBar.PlanRight = ((System.Drawing.Bitmap)(resources.GetObject("progressBar.PlanRight")));
-            this.progressBar.Size = new System.Drawing.Size(219, 12);
+            this.progressBar.Size = new System.Drawing.Size(470, 12);
             this.progressBar.TabIndex = 57;
             this.progressBar.VideoSecond = 0;
             this.progressBar.ScollLactionChange += new daltavik.Controls.ProgressBar._ScollLactionChange(this.progressBar_ScollLactionChange);
@@ -555,7 +555,7 @@ namespace daltavik.client
             this.CheckFullView_Btn.DisabledImage = null;
             this.CheckFullView_Btn.DownImage = null;
             this.CheckFullView_Btn.HoverImage = null;
-            this.CheckFullView_Btn.Location = new System.Drawing.Point(33, 292);
+            this.CheckFullView_Btn.Location = new System.Drawing.Point(430, 512);
             this.CheckFullView_Btn.Name = "CheckFullView_Btn";
             this.CheckFullView_Btn.NormalImage = null;
             this.CheckFullView_Btn.Size = new System.Drawing.Size(33, 23);
@@ -572,7 +572,7 @@ namespace daltavik.client
             this.Next_Btn.DownImage = null;
             this.Next_Btn.ForeColor = System.Drawing.Color.Black;
             this.Next_Btn.HoverImage = null;
-            this.Next_Btn.Location = new System.Drawing.Point(368, 400);
+            this.Next_Btn.Location = new System.Drawing.Point(540, 540);
             this.Next_Btn.Name = "Next_Btn";
             this.Next_Btn.NormalImage = null;
             this.Next_Btn.Size = new System.Drawing.Size(62, 24);
@@ -589,7 +589,7 @@ namespace daltavik.client
             this.Pause_Btn.DisabledImage = null;
             this.Pause_Btn.DownImage = null;
             this.Pause_Btn.HoverImage = null;
-            this.Pause_Btn.Location = new System.Drawing.Point(130, 347);
+            this.Pause_Btn.Location = new System.Drawing.Point(52, 482);
             this.Pause_Btn.Name = "Pause_Btn";
             this.Pause_Btn.NormalImage = null;
             this.Pause_Btn.Size = new System.Drawing.Size(30, 28);
@@ -605,7 +605,7 @@ namespace daltavik.client
             this.Play_Btn.DisabledImage = null;
             this.Play_Btn.DownImage = null;
             this.Play_Btn.HoverImage = null;
-            this.Play_Btn.Location = new System.Drawing.Point(93, 347);
+            this.Play_Btn.Location = new System.Drawing.Point(17, 482);
             this.Play_Btn.Name = "Play_Btn";
             this.Play_Btn.NormalImage = null;
             this.Play_Btn.Size = new System.Drawing.Size(31, 28);
@@ -746,8 +746,8 @@ namespace daltavik.client
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.SystemColors.Control;
-            this.ClientSize = new System.Drawing.Size(593, 466);
+            this.BackColor = System.Drawing.Color.DimGray;
+            this.ClientSize = new System.Drawing.Size(618, 575);
             this.Controls.Add(this.FrameRateValue_Lable);
             this.Controls.Add(this.FrameRate_Lable);
             this.Controls.Add(this.TotalLengthValue_Lable);

@@ -14,6 +14,7 @@ static class Ui
 
     static Ui()
     {
+        ShipData();
         var ready = new ManualResetEvent(false);
         Form made = null;
         var thread = new Thread(() =>
@@ -28,6 +29,27 @@ static class Ui
         thread.Start();
         ready.WaitOne();
         host = made;
+    }
+
+    /// <summary>
+    /// The program reads its data beside Application.StartupPath, which under the test host is the
+    /// host's folder: the data the build put beside the tests is copied there.
+    /// </summary>
+    static void ShipData()
+    {
+        string from = AppDomain.CurrentDomain.BaseDirectory;
+        string to = Application.StartupPath;
+        if (Path.GetFullPath(from).TrimEnd('/') == Path.GetFullPath(to).TrimEnd('/')) return;
+        foreach (string name in new[] { "Group.xml", "UpdateList.xml", "daltavik.Update.exe", "profile", "skins", "Language" })
+            Copy(Path.Combine(from, name), Path.Combine(to, name));
+    }
+
+    static void Copy(string from, string to)
+    {
+        if (File.Exists(from)) { File.Copy(from, to, true); return; }
+        Directory.CreateDirectory(to);
+        foreach (string entry in Directory.GetFileSystemEntries(from))
+            Copy(entry, Path.Combine(to, Path.GetFileName(entry)));
     }
 
     public static T Invoke<T>(Func<T> f) { return (T)host.Invoke(f); }
