@@ -90,7 +90,8 @@ static class Ui
         WaitFor(() => (box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null);
         return Invoke(() =>
         {
-            string text = string.Join("\n", box.Controls.Cast<Control>().Select(c => c.Text).Concat(new[] { box.Text }));
+            var field = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            string text = field != null ? (string)field.GetValue(box) : box.Text;
             box.DialogResult = answer;
             box.Close();
             return text;
