@@ -601,7 +601,6 @@ namespace daltavik.client
             bottomG.Dispose();
             bottomBitmap.Dispose();
 
-            g.Dispose();
 
         }
 
@@ -869,7 +868,7 @@ namespace daltavik.client
             this.PauseBtn.DownImage = null;
             this.PauseBtn.ForeColor = System.Drawing.Color.Black;
             this.PauseBtn.HoverImage = null;
-            this.PauseBtn.Location = new System.Drawing.Point(89, 273);
+            this.PauseBtn.Location = new System.Drawing.Point(18, 273);
             this.PauseBtn.Name = "PauseBtn";
             this.PauseBtn.NormalImage = null;
             this.PauseBtn.Size = new System.Drawing.Size(57, 33);
@@ -923,6 +922,7 @@ namespace daltavik.client
             this.Finish_Btn.TabIndex = 49;
             this.Finish_Btn.TabStop = false;
             this.Finish_Btn.UpImage = null;
+            this.Finish_Btn.Visible = false;
             this.Finish_Btn.Click += new System.EventHandler(this.Finish_Btn_Click);
             // 
             // Max_Btn

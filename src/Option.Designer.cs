@@ -426,10 +426,10 @@ namespace daltavik.client
             this.SelectProfile_Btn.DisabledImage = null;
             this.SelectProfile_Btn.DownImage = null;
             this.SelectProfile_Btn.HoverImage = null;
-            this.SelectProfile_Btn.Location = new System.Drawing.Point(348, 32);
+            this.SelectProfile_Btn.Location = new System.Drawing.Point(100, 12);
             this.SelectProfile_Btn.Name = "SelectProfile_Btn";
             this.SelectProfile_Btn.NormalImage = null;
-            this.SelectProfile_Btn.Size = new System.Drawing.Size(34, 23);
+            this.SelectProfile_Btn.Size = new System.Drawing.Size(330, 64);
             this.SelectProfile_Btn.TabIndex = 44;
             this.SelectProfile_Btn.TabStop = false;
             this.SelectProfile_Btn.UpImage = null;

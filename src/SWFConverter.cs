@@ -1071,6 +1071,7 @@ namespace daltavik.client
             this.Visible = false;
             this.objOption.timerOpacity.Start();
             this.objOption.ShowDialog();
+            this.Enabled = true;
             base.Opacity = 0.0;
         }
 

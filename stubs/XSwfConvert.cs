@@ -1,7 +1,9 @@
 // Stand-in for the native converter DLL (XSwfConvert). It cannot encode: when a conversion ends it
 // writes blank pictures (image2, gif) of the asked size, or for any other format a text file
 // listing the options it was given. It sends the engine's end-of-movie message 1025 to the window
-// it was given when the movie has played to its end during a conversion.
+// it was given when the movie has played to its end during a conversion. Under Mono the toolkit
+// uses the same number (WM_USER + 1) for its own mouse-enter notice; that one is kept from the
+// window while the conversion is set up, so only the engine's 1025 reaches it.
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -46,6 +48,7 @@ namespace daltavik.Utility
         private static SwfConvertOpts opts;
         private static IntPtr target;
         private static Timer watch;
+        private static MouseEnterFilter filter;
 
         /// <summary>
         /// Sets up a paused player on the params at p for a conversion with the given options;
@@ -64,6 +67,11 @@ namespace daltavik.Utility
                 watch.Tick += Watch_Tick;
             }
             watch.Start();
+            if (filter == null)
+            {
+                filter = new MouseEnterFilter();
+                Application.AddMessageFilter(filter);
+            }
             LogFile.Write("convert to " + opts.outfile);
             return 0;
         }
@@ -72,6 +80,20 @@ namespace daltavik.Utility
         {
             if (watch != null)
                 watch.Stop();
+            if (filter != null)
+            {
+                Application.RemoveMessageFilter(filter);
+                filter = null;
+            }
+        }
+
+        /// <summary>Drops the toolkit's own message 1025 (Mono's mouse-enter) to the conversion window.</summary>
+        private class MouseEnterFilter : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                return m.Msg == WM_FLASH_END && m.HWnd == target;
+            }
         }
 
         /// <summary>
