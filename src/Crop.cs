@@ -955,7 +955,7 @@ namespace daltavik.client
             }
             objFrequency.IsNewCrop = true;
             ParamLists.flashPtr = intPtr;
-            objFrequency.objcrop.Hide();
+            objFrequency.objcrop.Close();
             objFrequency.Show();
             objFrequency.Scoll_timer.Start();
             objFrequency.Play_Btn.Visible = false;
@@ -967,7 +967,7 @@ namespace daltavik.client
         #region 取消Cancel_Btn按钮
         private void Cancel_Btn_Click(object sender, EventArgs e)
         {
-            objFrequency.objcrop.Hide();
+            objFrequency.objcrop.Close();
             Opacity = 0;
             objFrequency.Visible = true;
             objFrequency.Scoll_timer.Start();

@@ -41,6 +41,10 @@ namespace daltavik.client
         public Timer Split_timer;
         private Label OutPath_Lable;
         private Label OutPathValue_Lable;
+        /// <summary>
+        /// Where the form stood before its last move or resize, on screen.
+        /// </summary>
+        private Rectangle lastBounds;
 
         public FlashMsg()
         {
@@ -165,21 +169,56 @@ namespace daltavik.client
         }
 
         /// <summary>
+        /// The main window does not repaint what this form uncovers as it slides under Mono: its
+        /// message handler swallows WM_NCPAINT, and Mono then holds back its WM_PAINT. So the place
+        /// the form left is invalidated and painted at once.
+        /// </summary>
+        protected override void OnLocationChanged(EventArgs e)
+        {
+            base.OnLocationChanged(e);
+            this.Uncover();
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            this.Uncover();
+        }
+
+        private void Uncover()
+        {
+            SWFConverter main = this.Main();
+            if (main != null && !this.lastBounds.IsEmpty)
+            {
+                main.Invalidate(main.RectangleToClient(this.lastBounds), true);
+                main.BeginInvoke(new MethodInvoker(main.Update));
+            }
+            this.lastBounds = this.Bounds;
+        }
+
+        private SWFConverter Main()
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                SWFConverter main = f as SWFConverter;
+                if (main != null && main.objFlashMsg == this)
+                    return main;
+            }
+            return null;
+        }
+
+        /// <summary>
         /// Puts the form on the point the main window's hit-test handler keeps it at (FlashPoint
         /// while IsFold, else 192 pixels right of it). That handler runs only where the system sends
         /// WM_NCHITTEST (not under Mono), and the slide stops only on that exact point.
         /// </summary>
         private void SnapToMain()
         {
-            foreach (Form f in Application.OpenForms)
+            SWFConverter main = this.Main();
+            if (main != null)
             {
-                SWFConverter main = f as SWFConverter;
-                if (main != null && main.objFlashMsg == this)
-                {
-                    Point p = main.PointToScreen(FlashPoint);
-                    this.Location = new Point(main.IsFold ? p.X : p.X + 192, p.Y);
-                    return;
-                }
+                Point p = main.PointToScreen(FlashPoint);
+                this.Location = new Point(main.IsFold ? p.X : p.X + 192, p.Y);
             }
         }
 
