@@ -55,6 +55,9 @@ namespace daltavik.client
                 }
             }
             MouseDown += new MouseEventHandler(From_MouseDown);
+            MouseDown += new MouseEventHandler(MainImg_MouseDown);
+            MouseMove += new MouseEventHandler(MainImg_MouseMove);
+            MouseUp += new MouseEventHandler(MainImg_MouseUp);
             MaximumSize = new Size(Screen.PrimaryScreen.WorkingArea.Width,
                 Screen.PrimaryScreen.WorkingArea.Height);
             MinimumSize = new Size(548, 425);

@@ -164,6 +164,9 @@ namespace daltavik.client
             // Right clicks on the bare form go to From_MouseDown, which sends the same message
             // with no control name.
             this.MouseDown += new MouseEventHandler(From_MouseDown); 
+            this.MouseDown += new MouseEventHandler(MainImg_MouseDown);
+            this.MouseMove += new MouseEventHandler(MainImg_MouseMove);
+            this.MouseUp += new MouseEventHandler(MainImg_MouseUp);
 
             // Runs the language setup through Fun with "en_us" as the current language string;
             // WndProc repeats these exact steps when message 0x608 arrives.

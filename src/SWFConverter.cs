@@ -159,6 +159,10 @@ namespace daltavik.client
             base.Icon = System.Drawing.Icon.FromHandle(ParamLists.ExtractIcon(0, Application.ExecutablePath, 0));
             Fun fun = new Fun();
             this.MouseDown += this.From_MouseDown;
+            foreach (Control c in this.Controls)
+            {
+                c.MouseDown += this.c_MouseDown;
+            }
             fun.SetRangFrm(this);
             ElementObject tag = new ElementObject();
             tag.CurrLangStr = "en_us";
