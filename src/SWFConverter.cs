@@ -625,7 +625,7 @@ namespace daltavik.client
             this.Crop_Btn.DisabledImage = null;
             this.Crop_Btn.DownImage = null;
             this.Crop_Btn.HoverImage = null;
-            this.Crop_Btn.Location = new System.Drawing.Point(209, 75);
+            this.Crop_Btn.Location = new System.Drawing.Point(209, 20);
             this.Crop_Btn.Name = "Crop_Btn";
             this.Crop_Btn.NormalImage = null;
             this.Crop_Btn.Size = new System.Drawing.Size(36, 34);
@@ -641,7 +641,7 @@ namespace daltavik.client
             this.Exit_Btn.DisabledImage = null;
             this.Exit_Btn.DownImage = null;
             this.Exit_Btn.HoverImage = null;
-            this.Exit_Btn.Location = new System.Drawing.Point(407, 83);
+            this.Exit_Btn.Location = new System.Drawing.Point(407, 20);
             this.Exit_Btn.Name = "Exit_Btn";
             this.Exit_Btn.NormalImage = null;
             this.Exit_Btn.Size = new System.Drawing.Size(34, 31);
@@ -657,7 +657,7 @@ namespace daltavik.client
             this.Min_Btn.DisabledImage = null;
             this.Min_Btn.DownImage = null;
             this.Min_Btn.HoverImage = null;
-            this.Min_Btn.Location = new System.Drawing.Point(368, 81);
+            this.Min_Btn.Location = new System.Drawing.Point(368, 20);
             this.Min_Btn.Name = "Min_Btn";
             this.Min_Btn.NormalImage = null;
             this.Min_Btn.Size = new System.Drawing.Size(33, 33);
@@ -673,7 +673,7 @@ namespace daltavik.client
             this.Menu_Btn.DisabledImage = null;
             this.Menu_Btn.DownImage = null;
             this.Menu_Btn.HoverImage = null;
-            this.Menu_Btn.Location = new System.Drawing.Point(325, 81);
+            this.Menu_Btn.Location = new System.Drawing.Point(325, 20);
             this.Menu_Btn.Name = "Menu_Btn";
             this.Menu_Btn.NormalImage = null;
             this.Menu_Btn.Size = new System.Drawing.Size(37, 33);
@@ -689,7 +689,7 @@ namespace daltavik.client
             this.AddFile_Btn.DisabledImage = null;
             this.AddFile_Btn.DownImage = null;
             this.AddFile_Btn.HoverImage = null;
-            this.AddFile_Btn.Location = new System.Drawing.Point(94, 75);
+            this.AddFile_Btn.Location = new System.Drawing.Point(94, 20);
             this.AddFile_Btn.Name = "AddFile_Btn";
             this.AddFile_Btn.NormalImage = null;
             this.AddFile_Btn.Size = new System.Drawing.Size(47, 29);
@@ -705,7 +705,7 @@ namespace daltavik.client
             this.GrapFile_Btn.DisabledImage = null;
             this.GrapFile_Btn.DownImage = null;
             this.GrapFile_Btn.HoverImage = null;
-            this.GrapFile_Btn.Location = new System.Drawing.Point(147, 75);
+            this.GrapFile_Btn.Location = new System.Drawing.Point(147, 20);
             this.GrapFile_Btn.Name = "GrapFile_Btn";
             this.GrapFile_Btn.NormalImage = null;
             this.GrapFile_Btn.Size = new System.Drawing.Size(47, 29);
@@ -721,7 +721,7 @@ namespace daltavik.client
             this.Regeist_IB.DisabledImage = null;
             this.Regeist_IB.DownImage = null;
             this.Regeist_IB.HoverImage = null;
-            this.Regeist_IB.Location = new System.Drawing.Point(464, 83);
+            this.Regeist_IB.Location = new System.Drawing.Point(464, 20);
             this.Regeist_IB.Name = "Regeist_IB";
             this.Regeist_IB.NormalImage = null;
             this.Regeist_IB.Size = new System.Drawing.Size(34, 31);
@@ -737,7 +737,7 @@ namespace daltavik.client
             this.Buy_IB.DisabledImage = null;
             this.Buy_IB.DownImage = null;
             this.Buy_IB.HoverImage = null;
-            this.Buy_IB.Location = new System.Drawing.Point(504, 83);
+            this.Buy_IB.Location = new System.Drawing.Point(504, 20);
             this.Buy_IB.Name = "Buy_IB";
             this.Buy_IB.NormalImage = null;
             this.Buy_IB.Size = new System.Drawing.Size(34, 31);
@@ -1100,7 +1100,7 @@ namespace daltavik.client
         /// Builds the window outline as a polygon in form coordinates and clips the form to it. The
         /// points trace small five-pixel stepped corners at the top-left, top-right and
         /// bottom-left, and a long staircase at the bottom-right. With the designer size of
-        /// 593x466, that staircase runs from (593,427) down to (554,466). The polygon uses the size
+        /// 618x575, that staircase runs from (618,536) down to (579,575). The polygon uses the size
         /// at the time the form is shown, so a later resize does not reshape the region.
         /// </summary>
         private void FrequencyVideo_Shown(object sender, EventArgs e)
@@ -1513,8 +1513,8 @@ namespace daltavik.client
 
         /// <summary>
         /// PointToScreen of the button's client location gives its top-left corner on screen, and
-        /// adding the height drops the menu just below it. At the designer spot (325,81) with a
-        /// height of 33, the menu opens at client point (325,114).
+        /// adding the height drops the menu just below it. At the designer spot (325,20) with a
+        /// height of 33, the menu opens at client point (325,53).
         /// </summary>
         private void Menu_Btn_MouseDown(object sender, MouseEventArgs e)
         {

@@ -87,7 +87,7 @@ public class CropTests
         int w = crop.imageWidth, h = crop.imageHeight;
         // Painting the picture works the boxes out in movie pixels.
         Ui.WaitFor(() => ParamLists.CropAreaWidth == 100 * 550 / w && ParamLists.ImageWaterMarkWidth == 40 * 550 / w);
-        Ui.Invoke(() => Ui.Call(crop, "OK_Btn_Click", null, EventArgs.Empty));
+        Ui.InDispatchedMessage(crop, "OK_Btn_Click");
         Ui.WaitFor(() => main.Visible && main.Enabled && !crop.Visible && main.Opacity == 1);
         var given = (FLASHPLAYERPARAMS)Marshal.PtrToStructure(ParamLists.flashPtr, typeof(FLASHPLAYERPARAMS));
         Assert.Equal(file, given.file);

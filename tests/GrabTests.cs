@@ -38,8 +38,8 @@ public class GrabTests
         {
             Assert.False(main.Visible);
             grab.Controls.Find("Address_TB", true)[0].Text = new Uri(source).AbsoluteUri;
-            Ui.Call(grab, "Grab_Btn_Click", null, EventArgs.Empty);
         });
+        Ui.InDispatchedMessage(grab, "Grab_Btn_Click");
         Ui.WaitFor(() => main.Visible && main.Enabled && !grab.Visible && main.Opacity == 1);
         string saved = folder + "remote.swf";
         Assert.Equal(File.ReadAllBytes(source), File.ReadAllBytes(saved));

@@ -141,29 +141,13 @@ public class SkinTests
         Ui.Invoke(() => main.Dispose());
     }
 
-    /// <summary>
-    /// Runs a handler of the form from a dispatched message (its repaint), as a click is run. Under
-    /// Mono an Invoke runs while the loop waits for the next message, so a modal loop would only
-    /// see its dialog closed at that next message, after the 1 ms Scoll_timer had ticked.
-    /// </summary>
-    static void InDispatchedMessage(Form f, string handler)
-    {
-        Ui.Invoke(() =>
-        {
-            PaintEventHandler once = null;
-            once = (s, e) => { f.Paint -= once; Ui.Call(f, handler, null, EventArgs.Empty); };
-            f.Paint += once;
-            f.Invalidate();
-        });
-    }
-
     static void CloseBack<T>(SWFConverter main, string open, string close) where T : Form
     {
         Ui.Post(() => Ui.Call(main, open, null, EventArgs.Empty));
         T child = Ui.Open<T>();
         Ui.WaitFor(() => child.Opacity == 1);
         Assert.False(Ui.Invoke(() => main.Visible));
-        InDispatchedMessage(child, close);
+        Ui.InDispatchedMessage(child, close);
         Ui.WaitFor(() => !child.Visible && main.Visible && main.Opacity == 1);
         Ui.Pump(200);
         Assert.True(Ui.Invoke(() => main.Opacity) == 1, typeof(T).Name + " left the main window transparent");

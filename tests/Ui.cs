@@ -98,6 +98,21 @@ static class Ui
         });
     }
 
+    /// <summary>
+    /// Runs a form's handler from inside a message the form dispatches, as a click is run, so a
+    /// handler that ends a modal dialog returns from ShowDialog before any timer ticks.
+    /// </summary>
+    public static void InDispatchedMessage(Form f, string handler)
+    {
+        Invoke(() =>
+        {
+            PaintEventHandler once = null;
+            once = (s, e) => { f.Paint -= once; Call(f, handler, null, EventArgs.Empty); };
+            f.Paint += once;
+            f.Invalidate();
+        });
+    }
+
     public static void Call(object target, string method, params object[] args)
     {
         Invoke(() => target.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(target, args));
