@@ -14,10 +14,8 @@ namespace daltavik.client
     /// Borderless form. It starts at zero opacity and timerOpacity, started on Load, makes it
     /// opaque.
     /// </summary>
-    public class About : Form
+    public class About : SkinDialog
     {
-        private Point MovePos;
-        private bool IsMoveMouseDown;
         private System.ComponentModel.IContainer components = null;
         private Timer timerOpacity;
         private Label Title_Lable;
@@ -164,123 +162,9 @@ namespace daltavik.client
             this.timerOpacity.Stop();
         }
 
-        /// <summary>
-        /// Draws a caption strip and a frame, as the form has no border and no art.
-        /// </summary>
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            e.Graphics.FillRectangle(SystemBrushes.ActiveCaption, 0, 0, this.Width, 32);
-            e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, this.Width - 1, this.Height - 1);
-        }
-
         private void OK_Btn_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        private void ApplyLang()
-        {
-            Fun fun = new Fun();
-            fun.SetRangFrm(this);
-            ElementObject tag = new ElementObject();
-            tag.CurrLangStr = "en_us";
-            tag.ActiveFrm = this;
-            fun.ChangLang(this, "");
-        }
-
-        /// <summary>
-        /// A right click on the form tells the skin editor window "SetSkinMainFrm" which form it
-        /// was.
-        /// </summary>
-        private void From_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Right)
-            {
-                WindowsSendMessage.TAGWINDOWSMESSAGE tagwindowsmessage;
-                tagwindowsmessage.ControlName = null;
-                tagwindowsmessage.ControlType = null;
-                tagwindowsmessage.FormName = this.Text;
-                tagwindowsmessage.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
-                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(tagwindowsmessage));
-            }
-        }
-
-        /// <summary>
-        /// Same message as From_MouseDown, naming the clicked control too.
-        /// </summary>
-        private void c_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Right)
-            {
-                string controlType = sender.GetType().Name;
-                string controlName = string.Empty;
-                Fun.getControlInfo(controlType, sender, out controlName);
-                WindowsSendMessage.TAGWINDOWSMESSAGE tagwindowsmessage;
-                tagwindowsmessage.ControlName = controlName;
-                tagwindowsmessage.ControlType = controlType;
-                tagwindowsmessage.FormName = this.Text;
-                tagwindowsmessage.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
-                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(tagwindowsmessage));
-            }
-        }
-
-        /// <summary>
-        /// 132 (WM_NCHITTEST): the whole form drags like a caption. 163 (double click on the
-        /// caption) is swallowed so the form does not maximize. 1544 applies the language again.
-        /// </summary>
-        protected override void WndProc(ref Message m)
-        {
-            switch (m.Msg)
-            {
-                case 132:
-                    this.WM_NCHITTEST(ref m);
-                    break;
-                case 163:
-                    m.Result = IntPtr.Zero;
-                    break;
-                case 1544:
-                    this.ApplyLang();
-                    break;
-                default:
-                    base.WndProc(ref m);
-                    break;
-            }
-        }
-
-        /// <summary>
-        /// The form is not resizable, so every point of it reports the caption.
-        /// </summary>
-        private void WM_NCHITTEST(ref Message m)
-        {
-            m.Result = new IntPtr((int)Win32.OnStructure.Caption);
-        }
-
-        /// <summary>
-        /// Left-button drag of the form and its title, for systems that send no WM_NCHITTEST
-        /// (Mono); where the hit test works these events never reach the form.
-        /// </summary>
-        private void Move_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left)
-            {
-                this.IsMoveMouseDown = true;
-                this.MovePos = e.Location;
-            }
-        }
-
-        private void Move_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (this.IsMoveMouseDown)
-            {
-                this.Left += e.X - this.MovePos.X;
-                this.Top += e.Y - this.MovePos.Y;
-            }
-        }
-
-        private void Move_MouseUp(object sender, MouseEventArgs e)
-        {
-            this.IsMoveMouseDown = false;
         }
     }
 }

@@ -18,7 +18,7 @@ namespace daltavik.client
     /// Borderless panel window with no taskbar entry and no caption drag: its place is set by the
     /// main window.
     /// </summary>
-    public class FlashMsg : Form
+    public class FlashMsg : SkinDialog
     {
         /// <summary>
         /// SWFConverter's FlashPoint: the client point of the main window where this form sits
@@ -45,6 +45,14 @@ namespace daltavik.client
         /// Where the form stood before its last move or resize, on screen.
         /// </summary>
         private Rectangle lastBounds;
+
+        /// <summary>
+        /// No caption drag: the form is placed by the main window.
+        /// </summary>
+        protected override bool HasCaption
+        {
+            get { return false; }
+        }
 
         public FlashMsg()
         {
@@ -219,68 +227,6 @@ namespace daltavik.client
             {
                 Point p = main.PointToScreen(FlashPoint);
                 this.Location = new Point(main.IsFold ? p.X : p.X + 192, p.Y);
-            }
-        }
-
-        private void ApplyLang()
-        {
-            Fun fun = new Fun();
-            ElementObject tag = new ElementObject();
-            tag.CurrLangStr = "en_us";
-            tag.ActiveFrm = this;
-            fun.ChangLang(this, "");
-        }
-
-        /// <summary>
-        /// A right click on the form tells the skin editor window "SetSkinMainFrm" which form it
-        /// was.
-        /// </summary>
-        private void From_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Right)
-            {
-                WindowsSendMessage.TAGWINDOWSMESSAGE tagwindowsmessage;
-                tagwindowsmessage.ControlName = null;
-                tagwindowsmessage.ControlType = null;
-                tagwindowsmessage.FormName = this.Text;
-                tagwindowsmessage.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
-                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(tagwindowsmessage));
-            }
-        }
-
-        /// <summary>
-        /// Same message as From_MouseDown, naming the clicked control too.
-        /// </summary>
-        private void c_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Right)
-            {
-                string controlType = sender.GetType().Name;
-                string controlName = string.Empty;
-                Fun.getControlInfo(controlType, sender, out controlName);
-                WindowsSendMessage.TAGWINDOWSMESSAGE tagwindowsmessage;
-                tagwindowsmessage.ControlName = controlName;
-                tagwindowsmessage.ControlType = controlType;
-                tagwindowsmessage.FormName = this.Text;
-                tagwindowsmessage.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
-                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(tagwindowsmessage));
-            }
-        }
-
-        /// <summary>
-        /// 1544 applies the language again. There is no caption drag: the form is placed by the
-        /// main window.
-        /// </summary>
-        protected override void WndProc(ref Message m)
-        {
-            switch (m.Msg)
-            {
-                case 1544:
-                    this.ApplyLang();
-                    break;
-                default:
-                    base.WndProc(ref m);
-                    break;
             }
         }
     }

@@ -1,0 +1,137 @@
+/*
+ * What the small borderless windows added beside the first forms (Regist, Grab, About, FlashMsg)
+ * share: the language texts, right-click reports to the skin editor, and the caption behaviour.
+ */
+namespace daltavik.client
+{
+    using daltavik.Utility;
+    using System;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    public class SkinDialog : Form
+    {
+        private Point MovePos;
+        private bool IsMoveMouseDown;
+
+        /// <summary>
+        /// True for a window dragged by its caption strip; FlashMsg is placed by the main window.
+        /// </summary>
+        protected virtual bool HasCaption
+        {
+            get { return true; }
+        }
+
+        protected void ApplyLang()
+        {
+            Fun fun = new Fun();
+            fun.SetRangFrm(this);
+            ElementObject tag = new ElementObject();
+            tag.CurrLangStr = "en_us";
+            tag.ActiveFrm = this;
+            fun.ChangLang(this, "");
+        }
+
+        /// <summary>
+        /// Draws a caption strip and a frame, as the form has no border and no art.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!this.HasCaption)
+                return;
+            e.Graphics.FillRectangle(SystemBrushes.ActiveCaption, 0, 0, this.Width, 32);
+            e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, this.Width - 1, this.Height - 1);
+        }
+
+        /// <summary>
+        /// A right click on the form tells the skin editor window "SetSkinMainFrm" which form it
+        /// was.
+        /// </summary>
+        protected void From_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                WindowsSendMessage.TAGWINDOWSMESSAGE tagwindowsmessage;
+                tagwindowsmessage.ControlName = null;
+                tagwindowsmessage.ControlType = null;
+                tagwindowsmessage.FormName = this.Text;
+                tagwindowsmessage.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
+                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(tagwindowsmessage));
+            }
+        }
+
+        /// <summary>
+        /// Same message as From_MouseDown, naming the clicked control too.
+        /// </summary>
+        protected void c_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                string controlType = sender.GetType().Name;
+                string controlName = string.Empty;
+                Fun.getControlInfo(controlType, sender, out controlName);
+                WindowsSendMessage.TAGWINDOWSMESSAGE tagwindowsmessage;
+                tagwindowsmessage.ControlName = controlName;
+                tagwindowsmessage.ControlType = controlType;
+                tagwindowsmessage.FormName = this.Text;
+                tagwindowsmessage.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
+                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(tagwindowsmessage));
+            }
+        }
+
+        /// <summary>
+        /// 132 (WM_NCHITTEST): a window with a caption drags from any point, as it is not
+        /// resizable. 163 (double click on the caption) is swallowed so it does not maximize. 1544
+        /// applies the language again.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            switch (m.Msg)
+            {
+                case 132:
+                    if (this.HasCaption)
+                        m.Result = new IntPtr((int)Win32.OnStructure.Caption);
+                    else
+                        base.WndProc(ref m);
+                    break;
+                case 163:
+                    m.Result = IntPtr.Zero;
+                    break;
+                case 1544:
+                    this.ApplyLang();
+                    break;
+                default:
+                    base.WndProc(ref m);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Left-button drag of the form and its title, for systems that send no WM_NCHITTEST
+        /// (Mono); where the hit test works these events never reach the form.
+        /// </summary>
+        protected void Move_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                this.IsMoveMouseDown = true;
+                this.MovePos = e.Location;
+            }
+        }
+
+        protected void Move_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (this.IsMoveMouseDown)
+            {
+                this.Left += e.X - this.MovePos.X;
+                this.Top += e.Y - this.MovePos.Y;
+            }
+        }
+
+        protected void Move_MouseUp(object sender, MouseEventArgs e)
+        {
+            this.IsMoveMouseDown = false;
+        }
+    }
+}
