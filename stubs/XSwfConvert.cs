@@ -3,7 +3,8 @@
 // listing the options it was given. It sends the engine's end-of-movie message 1025 to the window
 // it was given when the movie has played to its end during a conversion. Under Mono the toolkit
 // uses the same number (WM_USER + 1) for its own mouse-enter notice; that one is kept from the
-// window while the conversion is set up, so only the engine's 1025 reaches it.
+// window from the time the conversion is set up (also after it ends, while the window asks its
+// last questions), so only the engine's 1025 reaches it.
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -80,11 +81,6 @@ namespace daltavik.Utility
         {
             if (watch != null)
                 watch.Stop();
-            if (filter != null)
-            {
-                Application.RemoveMessageFilter(filter);
-                filter = null;
-            }
         }
 
         /// <summary>Drops the toolkit's own message 1025 (Mono's mouse-enter) to the conversion window.</summary>
