@@ -42,20 +42,7 @@ namespace daltavik.client
         public Grab()
         {
             this.InitializeComponent();
-            this.Opacity = 0;
-            this.Icon = System.Drawing.Icon.FromHandle(ParamLists.ExtractIcon(0, Application.ExecutablePath, 0));
-            foreach (Control c in this.Controls)
-            {
-                c.MouseDown += new MouseEventHandler(this.c_MouseDown);
-            }
-            this.MouseDown += new MouseEventHandler(this.From_MouseDown);
-            foreach (Control c in new Control[] { this, this.Title_Lable })
-            {
-                c.MouseDown += new MouseEventHandler(this.Move_MouseDown);
-                c.MouseMove += new MouseEventHandler(this.Move_MouseMove);
-                c.MouseUp += new MouseEventHandler(this.Move_MouseUp);
-            }
-            this.ApplyLang();
+            this.Join(this.Title_Lable);
         }
 
         protected override void Dispose(bool disposing)
@@ -179,12 +166,6 @@ namespace daltavik.client
             ((System.ComponentModel.ISupportInitialize)(this.Exit_Btn)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
-        }
-
-        private void timerOpacity_Tick(object sender, EventArgs e)
-        {
-            this.Opacity = 1;
-            this.timerOpacity.Stop();
         }
 
         /// <summary>

@@ -22,6 +22,36 @@ namespace daltavik.client
             get { return true; }
         }
 
+        /// <summary>
+        /// Called by a captioned window after InitializeComponent: starts transparent (Load or
+        /// the opener starts timerOpacity), takes the program's icon, reports right clicks,
+        /// drags by the form and its title, and binds the language texts.
+        /// </summary>
+        protected void Join(Control title)
+        {
+            this.Opacity = 0;
+            this.Icon = Icon.FromHandle(ParamLists.ExtractIcon(0, Application.ExecutablePath, 0));
+            foreach (Control c in this.Controls)
+            {
+                c.MouseDown += new MouseEventHandler(this.c_MouseDown);
+            }
+            this.MouseDown += new MouseEventHandler(this.From_MouseDown);
+            foreach (Control c in new Control[] { this, title })
+            {
+                c.MouseDown += new MouseEventHandler(this.Move_MouseDown);
+                c.MouseMove += new MouseEventHandler(this.Move_MouseMove);
+                c.MouseUp += new MouseEventHandler(this.Move_MouseUp);
+            }
+            this.ApplyLang();
+        }
+
+        /// <summary>The fade-in: one tick of timerOpacity makes the window opaque.</summary>
+        protected void timerOpacity_Tick(object sender, EventArgs e)
+        {
+            this.Opacity = 1;
+            ((Timer)sender).Stop();
+        }
+
         protected void ApplyLang()
         {
             Fun fun = new Fun();
