@@ -1,6 +1,6 @@
 // Stand-in for the native converter DLL (XSwfConvert). It cannot encode: when a conversion ends it
-// writes blank pictures (image2, gif) of the asked size, or for any other format a text file
-// listing the options it was given. It sends the engine's end-of-movie message 1025 to the window
+// writes blank pictures of the asked size (image2: one per output frame at the output rate; gif:
+// one file), or for any other format a text file listing the options it was given. It sends the engine's end-of-movie message 1025 to the window
 // it was given when the movie has played to its end during a conversion. Under Mono the toolkit
 // uses the same number (WM_USER + 1) for its own mouse-enter notice; that one is kept from the
 // window from the time the conversion is set up (also after it ends, while the window asks its
@@ -109,13 +109,18 @@ namespace daltavik.Utility
             wndProc.Invoke(c, args);
         }
 
-        /// <summary>Writes the output of a finished conversion of the given number of frames.</summary>
-        internal static void WriteOutput(int frames, swfinfo movie)
+        /// <summary>
+        /// Writes the output of a finished conversion of ms milliseconds of a movie playing at the
+        /// given rate: pictures at the output rate frame_den / frame_num.
+        /// </summary>
+        internal static void WriteOutput(int ms, double rate, swfinfo movie)
         {
+            int frames = (int)Math.Min(movie.FrameCount, Math.Floor(ms / 1000.0 * rate) + 1);
             int w = opts.width > 0 ? opts.width : movie.FrameXmax;
             int h = opts.height > 0 ? opts.height : movie.FrameYmax;
             if (opts.format == "image2")
             {
+                frames = (int)Math.Floor(ms / 1000.0 * opts.frame_den / Math.Max(1, opts.frame_num)) + 1;
                 for (int i = 1; i <= frames; i++)
                     SaveBlank(opts.outfile.Replace("%03d", i.ToString("000")), w, h);
             }

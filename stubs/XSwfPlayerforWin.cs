@@ -108,6 +108,7 @@ namespace daltavik.Utility.XSwfPlayerforWin
             swfinfo info = new swfinfo();
             if (ReadHeader(prm.file, ref info) != 0)
                 return 1;
+            LogParams(prm);
             movie = info;
             rate = info.FrameRate + info.FrameRateRemainder / 10.0;
             startFrame = 0;
@@ -116,6 +117,13 @@ namespace daltavik.Utility.XSwfPlayerforWin
             convertClock.Reset();
             loaded = true;
             return 0;
+        }
+
+        /// <summary>The stand-in draws nothing: the engine log records what the player was given.</summary>
+        private static void LogParams(FLASHPLAYERPARAMS p)
+        {
+            LogFile.Write(string.Format("player file={0} crop={1},{2} {3}x{4} logo_deal={5} logo_file={6} logo={7},{8} {9}x{10} logo_alpha={11} is_unregistered={12}",
+                p.file, p.crop_x, p.crop_y, p.crop_width, p.crop_height, p.logo_deal, p.logo_file, p.logo_x, p.logo_y, p.logo_width, p.logo_height, p.logo_alpha, p.is_unregistered));
         }
 
         private static double Position()
@@ -160,11 +168,7 @@ namespace daltavik.Utility.XSwfPlayerforWin
         public static void flashplayer_release()
         {
             if (loaded && converting)
-            {
-                int ms = flashplayer_get_convert_time();
-                int frames = (int)Math.Min(movie.FrameCount, Math.Floor(ms / 1000.0 * rate) + 1);
-                XSwfConvert.WriteOutput(frames, movie);
-            }
+                XSwfConvert.WriteOutput(flashplayer_get_convert_time(), rate, movie);
             XSwfConvert.StopWatching();
             loaded = false;
             converting = false;

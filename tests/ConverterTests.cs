@@ -100,10 +100,11 @@ public class ConverterTests
     }
 
     [Fact]
-    public void TheEndOfMovieMessageAnsweredYesWritesOneNumberedPicturePerFrame()
+    public void TheEndOfMovieMessageAnsweredYesWritesNumberedPicturesAtTheChosenRate()
     {
+        // Two seconds of movie at 24 fps, pictures at 1 fps.
         Pictures("png");
-        Converter converter = Open(12, "pictures");
+        Converter converter = Open(48, "pictures");
         SWFConverter main = converter.objFrequency;
         Ui.Call(converter, "StartConverter_Btn_Click", null, EventArgs.Empty);
         Assert.Contains("Flash playing will be finished", Ui.Answer(DialogResult.Yes));
@@ -111,7 +112,8 @@ public class ConverterTests
         Ui.WaitFor(() => converter.IsDisposed && main.Visible);
         string folder = Directory.GetDirectories(Path.Combine(ParamLists.ConvertPath, "image"), "convert_*").Single();
         string[] pictures = Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n).ToArray();
-        Assert.Equal(Enumerable.Range(1, 12).Select(i => "image" + i.ToString("000") + ".png"), pictures);
+        Assert.InRange(pictures.Length, 2, 3);
+        Assert.Equal(Enumerable.Range(1, pictures.Length).Select(i => "image" + i.ToString("000") + ".png"), pictures);
         using (Image first = Image.FromFile(Path.Combine(folder, pictures[0])))
             Assert.Equal(new Size(100, 80), first.Size);
         Close(main);

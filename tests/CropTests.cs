@@ -3,12 +3,10 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using daltavik.client;
 using daltavik.Controls;
 using daltavik.Utility;
-using daltavik.Utility.XSwfPlayerDef;
 using Xunit;
 
 public class CropTests
@@ -89,19 +87,10 @@ public class CropTests
         Ui.WaitFor(() => ParamLists.CropAreaWidth == 100 * 550 / w && ParamLists.ImageWaterMarkWidth == 40 * 550 / w);
         Ui.InDispatchedMessage(crop, "OK_Btn_Click");
         Ui.WaitFor(() => main.Visible && main.Enabled && !crop.Visible && main.Opacity == 1);
-        var given = (FLASHPLAYERPARAMS)Marshal.PtrToStructure(ParamLists.flashPtr, typeof(FLASHPLAYERPARAMS));
-        Assert.Equal(file, given.file);
-        Assert.Equal(20 * 550 / w - 1, given.crop_x);
-        Assert.Equal(10 * 400 / h, given.crop_y);
-        Assert.Equal(100 * 550 / w, given.crop_width);
-        Assert.Equal(80 * 400 / h, given.crop_height);
-        Assert.Equal(1, given.logo_deal);
-        Assert.Equal(logo, given.logo_file);
-        Assert.Equal(alpha, given.logo_alpha);
-        Assert.Equal(30 * 550 / w, given.logo_x);
-        Assert.Equal(15 * 400 / h, given.logo_y);
-        Assert.Equal(40 * 550 / w, given.logo_width);
-        Assert.Equal(20 * 400 / h, given.logo_height);
+        // The player restarted with them writes what it was given to the engine log.
+        string given = File.ReadAllLines(Path.Combine(Path.GetTempPath(), "daltavik.Engine.log")).Last(l => l.Contains(" player file="));
+        Assert.Contains(string.Format("player file={0} crop={1},{2} {3}x{4} logo_deal=1 logo_file={5} logo={6},{7} {8}x{9} logo_alpha={10} ",
+            file, 20 * 550 / w - 1, 10 * 400 / h, 100 * 550 / w, 80 * 400 / h, logo, 30 * 550 / w, 15 * 400 / h, 40 * 550 / w, 20 * 400 / h, alpha), given);
         Ui.Invoke(() =>
         {
             Assert.Equal(ParamLists.flashPtr, main.NewFlashPley);
