@@ -32,7 +32,6 @@ namespace daltavik.Utility.RegistInfo
         {
             switch (code)
             {
-                case 0: return "The licence code is valid.";
                 case NoRegistration: return "No registration information was found.";
                 case InvalidCode: return "The licence code is not valid for this user name.";
                 default: return "Licence check failed (error " + code + ").";

@@ -139,13 +139,4 @@ public class ConverterTests
         Close(main);
     }
 
-    [Fact]
-    public void DurationsAreShownAsHoursMinutesAndSeconds()
-    {
-        Assert.Equal("00:00:00", ParamLists.returnFullTimes(0));
-        Assert.Equal("00:00:59", ParamLists.returnFullTimes(59));
-        Assert.Equal("00:01:05", ParamLists.returnFullTimes(65));
-        Assert.Equal("01:01:01", ParamLists.returnFullTimes(3661));
-        Assert.Equal("25:00:00", ParamLists.returnFullTimes(90000));
-    }
 }

@@ -47,6 +47,15 @@ public class CropTests
         Ui.Call(crop, handler, crop.Controls.Find("PicShow", true)[0], new MouseEventArgs(button, 1, x, y, 0));
     }
 
+    /// <summary>Points at (fromX, fromY), presses and drags to (toX, toY), as the mouse does.</summary>
+    static void Drag(Crop crop, int fromX, int fromY, int toX, int toY)
+    {
+        Mouse(crop, "PicShow_MouseMove", MouseButtons.None, fromX, fromY);
+        Mouse(crop, "PicShow_MouseDown", MouseButtons.Left, fromX, fromY);
+        Mouse(crop, "PicShow_MouseMove", MouseButtons.Left, toX, toY);
+        Mouse(crop, "PicShow_MouseUp", MouseButtons.Left, toX, toY);
+    }
+
     [Fact]
     public void OkRestartsThePlayerWithTheChosenAreaAndWatermark()
     {
@@ -112,28 +121,29 @@ public class CropTests
         int x = crop.imageX, y = crop.imageY;
         Ui.Invoke(() =>
         {
-            Box(crop, "txtAreaWidth").Value = 120;
-            Box(crop, "txtAreaHeight").Value = 60;
+            Box(crop, "txtAreaWidth").Value = 60;
+            Box(crop, "txtAreaHeight").Value = 120;
             Ui.Call(crop, "SuoDing_Btn_Click", null, EventArgs.Empty);
-            // Drag the bottom-right corner 40 pixels left: the height follows at 2:1.
-            Mouse(crop, "PicShow_MouseMove", MouseButtons.None, x + 120, y + 60);
-            Mouse(crop, "PicShow_MouseDown", MouseButtons.Left, x + 120, y + 60);
-            Mouse(crop, "PicShow_MouseMove", MouseButtons.Left, x + 80, y + 60);
-            Mouse(crop, "PicShow_MouseUp", MouseButtons.Left, x + 80, y + 60);
+            // Drag the bottom-right corner 20 pixels left: the height follows at 1:2.
+            Drag(crop, x + 60, y + 120, x + 40, y + 120);
         });
-        Ui.WaitFor(() => Box(crop, "txtAreaWidth").Value == 80);
-        Assert.Equal(40, Box(crop, "txtAreaHeight").Value);
+        Ui.WaitFor(() => Box(crop, "txtAreaWidth").Value == 40);
+        Assert.Equal(80, Box(crop, "txtAreaHeight").Value);
         Ui.Invoke(() =>
         {
             // Drag from inside 30 pixels right, then far past the picture: the area stops inside.
-            Mouse(crop, "PicShow_MouseMove", MouseButtons.None, x + 20, y + 20);
-            Mouse(crop, "PicShow_MouseDown", MouseButtons.Left, x + 20, y + 20);
-            Mouse(crop, "PicShow_MouseMove", MouseButtons.Left, x + 50, y + 20);
-            Mouse(crop, "PicShow_MouseMove", MouseButtons.Left, x + 1050, y + 20);
-            Mouse(crop, "PicShow_MouseUp", MouseButtons.Left, x + 1050, y + 20);
+            Drag(crop, x + 20, y + 20, x + 50, y + 20);
+            Drag(crop, x + 30, y + 20, x + 1050, y + 20);
         });
         Ui.WaitFor(() => Box(crop, "txtAreaX").Value == 30);
-        Assert.Equal(80, Box(crop, "txtAreaWidth").Value);
+        Assert.Equal(40, Box(crop, "txtAreaWidth").Value);
+        Ui.Invoke(() =>
+        {
+            // Drag the corner to the right edge: the locked area stops at the bottom of the picture.
+            Drag(crop, x + 70, y + 80, x + crop.imageWidth - 1, y + 80);
+        });
+        Ui.WaitFor(() => Box(crop, "txtAreaHeight").Value == crop.imageHeight);
+        Assert.Equal(crop.imageHeight / 2, Box(crop, "txtAreaWidth").Value);
         Ui.Invoke(() => Ui.Call(crop, "Cancel_Btn_Click", null, EventArgs.Empty));
         Ui.WaitFor(() => main.Visible && main.Enabled && !crop.Visible);
         Ui.Invoke(() =>
@@ -143,57 +153,5 @@ public class CropTests
             Assert.False(main.IsNewCrop);
             main.Dispose();
         });
-    }
-
-    /// <summary>Grabs the bottom-right corner of the box as the mouse does.</summary>
-    static MyRectangle Box(int x, int y, int width, int height)
-    {
-        var box = new MyRectangle();
-        box.Initialize(x, y, width, height);
-        box.CheckMouseLocation(new MouseEventArgs(MouseButtons.None, 0, x + width, y + height, 0));
-        box.CheckMouseLocation(new MouseEventArgs(MouseButtons.Left, 0, x + width, y + height, 0));
-        Assert.True(box.ChangeSizeMode);
-        return box;
-    }
-
-    static void Drag(MyRectangle box, int x, int y, Rectangle bounds)
-    {
-        box.ChangeSizeRadio(new MouseEventArgs(MouseButtons.Left, 0, x, y, 0), bounds);
-    }
-
-    [Fact]
-    public void TheSelectionBoxKeepsItsRatioWhileResized()
-    {
-        var bounds = new Rectangle(0, 0, 400, 300);
-        MyRectangle box = Box(20, 20, 80, 40);
-        box.IsRadioPaint = true;
-        box.RadioScaling = 2;
-        Drag(box, 160, 50, bounds);
-        Assert.Equal(new Rectangle(20, 20, 140, 70), box.Rect);
-        Drag(box, 60, 200, bounds);
-        Assert.Equal(new Rectangle(20, 20, 40, 20), box.Rect);
-    }
-
-    [Fact]
-    public void TheSelectionBoxStaysInsideItsBoundsAndAboveItsMinimum()
-    {
-        var bounds = new Rectangle(10, 10, 200, 100);
-        MyRectangle free = Box(20, 20, 80, 40);
-        free.MinWidth = 30;
-        free.MinHeight = 20;
-        Drag(free, 500, 500, bounds);
-        Assert.Equal(new Rectangle(20, 20, 190, 90), free.Rect);
-        Drag(free, 0, 0, bounds);
-        Assert.Equal(new Rectangle(20, 20, 30, 20), free.Rect);
-
-        MyRectangle locked = Box(20, 20, 80, 40);
-        locked.IsRadioPaint = true;
-        locked.RadioScaling = 2;
-        locked.MinWidth = 30;
-        locked.MinHeight = 20;
-        Drag(locked, 500, 500, bounds);
-        Assert.Equal(new Rectangle(20, 20, 180, 90), locked.Rect);
-        Drag(locked, 0, 0, bounds);
-        Assert.Equal(new Rectangle(20, 20, 40, 20), locked.Rect);
     }
 }

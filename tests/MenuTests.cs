@@ -30,15 +30,14 @@ public class MenuTests
     public void HelpSupportHomepageBuyAndUpdateHandTheirAddressesToTheBrowserAndTheUpdater()
     {
         string log = HostsLog();
-        Assert.StartsWith("http://www.obtarex.example/", BuyInfo.getBuyNowUrl(false));
         var calls = new[]
         {
             new[] { "helpToolStripMenuItem1_Click", "Iexplore.exe http://www.obtarex.example/swf-converter/user-guide.html#from=swfconverter" },
             new[] { "supportToolStripMenuItem1_Click", "Iexplore.exe http://www.obtarex.example/support/#from=swfconverter" },
             new[] { "homepageToolStripMenuItem_Click", "Iexplore.exe http://www.obtarex.example/swf-converter.html#from=swfconverter" },
             new[] { "updateProductToolStripMenuItem1_Click", "daltavik.Update.exe http://www.obtarex.example/release/swf-converter.html" },
-            new[] { "toolStripMenuItem1_Click", "Iexplore.exe " + BuyInfo.getBuyNowUrl(false) },
-            new[] { "Buy_IB_Click", "Iexplore.exe " + BuyInfo.getBuyNowUrl(false) },
+            new[] { "toolStripMenuItem1_Click", "Iexplore.exe http://www.obtarex.example/buy/swf-converter.html#from=swfconverter" },
+            new[] { "Buy_IB_Click", "Iexplore.exe http://www.obtarex.example/buy/swf-converter.html#from=swfconverter" },
         };
         SWFConverter main = Ui.Invoke(() => new SWFConverter());
         for (int i = 0; i < calls.Length; i++)
@@ -67,7 +66,7 @@ public class MenuTests
         Ui.Invoke(() => main.Dispose());
     }
 
-    /// <summary>The Register item and button show the registration window as a dialog of the main window; Try closes it.</summary>
+    /// <summary>The Register item and button show the registration window as a dialog of the main window.</summary>
     [Fact]
     public void RegisterOpensTheRegistrationDialogOverTheMainWindow()
     {
@@ -80,7 +79,7 @@ public class MenuTests
             Regist regist = Ui.Open<Regist>();
             Assert.Same(main, regist.objFrequency);
             Assert.True(Ui.Invoke(() => regist.Modal));
-            Ui.Call(regist, "Trial_Btn_Click", null, EventArgs.Empty);
+            Ui.Call(regist, "Exit_Btn_Click", null, EventArgs.Empty);
             Ui.WaitFor(() => !regist.Visible);
             Assert.True(Ui.Invoke(() => main.Visible));
             Assert.Equal(mains, Ui.Invoke(() => Application.OpenForms.OfType<SWFConverter>().Count()));

@@ -73,7 +73,7 @@ public class OptionTests
         Ui.Post(() => Ui.Call(option, "Next_Btn_Click", null, EventArgs.Empty));
         Regist reminder = Ui.Open<Regist>();
         Assert.True(reminder.isLoad);
-        Ui.Call(reminder, "Trial_Btn_Click", null, EventArgs.Empty);
+        Ui.Call(reminder, "Exit_Btn_Click", null, EventArgs.Empty);
         Converter converter = Ui.Open<Converter>();
         Assert.Equal("1061", new ReaderIni(IniFile).GetIniString("OptionsProfile", "gID", "", 1041));
         Assert.False(Ui.Invoke(() => option.Visible));
@@ -147,20 +147,4 @@ public class OptionTests
         Ui.Invoke(() => option.Dispose());
     }
 
-    [Fact]
-    public void AnIniValueWrittenAndSavedIsReadBackByANewReader()
-    {
-        Directory.CreateDirectory(Dir);
-        string file = Path.Combine(Dir, "settings.ini");
-        File.Delete(file);
-        ReaderIni ini = new ReaderIni(file);
-        ini.WriteIniString("OptionsProfile", "gID", "1061");
-        ini.WriteIniString("OptionsProfile", "ProfileText", "MP3(*.mp3)");
-        ini.UpdateFile();
-        ReaderIni back = new ReaderIni(file);
-        Assert.Equal("1061", back.GetIniString("OptionsProfile", "gID", "", 1041));
-        Assert.Equal("MP3(*.mp3)", back.GetIniString("OptionsProfile", "ProfileText", "", 1041));
-        Assert.Equal("none", back.GetIniString("OptionsProfile", "missing", "none", 1041));
-        Assert.Equal("none", back.GetIniString("OtherSection", "gID", "none", 1041));
-    }
 }

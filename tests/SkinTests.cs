@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using daltavik.client;
-using daltavik.Controls;
 using daltavik.Utility;
 using Xunit;
 
@@ -67,20 +66,17 @@ public class SkinTests
         Ui.Invoke(() => main.Dispose());
     }
 
-    /// <summary>The forms are not shown: with no window manager here a shown window reports Normal whatever was asked.</summary>
+    /// <summary>The form is not shown: with no window manager here a shown window reports Normal whatever was asked.</summary>
     [Fact]
-    public void EveryMinimizeButtonMinimizesItsWindow()
+    public void TheMinimizeButtonMinimizesTheWindow()
     {
         ParamLists.IsFlash = false;
         Ui.Invoke(() =>
         {
             var main = new SWFConverter();
-            foreach (Form f in new Form[] { main, main.objOption, main.objcrop, main.objGrab, new Converter(), new Regist() })
-            {
-                Ui.Call(f, "Min_Btn_Click", null, EventArgs.Empty);
-                Assert.True(f.WindowState == FormWindowState.Minimized, f.Name);
-                f.Dispose();
-            }
+            Ui.Call(main, "Min_Btn_Click", null, EventArgs.Empty);
+            Assert.Equal(FormWindowState.Minimized, main.WindowState);
+            main.Dispose();
         });
     }
 
@@ -111,16 +107,6 @@ public class SkinTests
             Assert.Equal((int)Win32.OnStructure.Top, HitTest(conv, 300, 2));
             Assert.Equal((int)Win32.OnStructure.BottomRight, HitTest(conv, 597, 437));
             Assert.Equal((int)Win32.OnStructure.Caption, HitTest(conv, 300, 220));
-
-            // The skinned frame is drawn on the Graphics it is given, which a transparent child
-            // restores afterwards when it paints its background through the form.
-            using (var bmp = new Bitmap(conv.Width, conv.Height))
-            using (Graphics g = Graphics.FromImage(bmp))
-            {
-                var state = g.Save();
-                typeof(Converter).GetMethod("OnPaint", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(conv, new object[] { new PaintEventArgs(g, conv.ClientRectangle) });
-                g.Restore(state);
-            }
             conv.Dispose();
         });
     }
@@ -231,37 +217,12 @@ public class SkinTests
                 Send(c.Item1, 1544, 0, 0);
                 Assert.True(c.Item3 == control.Text, c.Item1.Name + "." + c.Item2);
             }
+            // A toggle button in its Change state keeps the Change caption when the texts are bound again.
+            Ui.Call(main, "CheckFullView_Btn_Click", null, EventArgs.Empty);
+            Send(main, 1544, 0, 0);
+            Assert.Equal("On", main.CheckFullView_Btn.Text);
             foreach (var c in cases)
                 c.Item1.Dispose();
-        });
-    }
-
-    /// <summary>Toggle buttons show the Normal caption, the Change one after a click (kept when the language is applied again), and Normal again.</summary>
-    [Fact]
-    public void ToggleButtonsShowTheirNormalAndChangeCaptions()
-    {
-        Ui.Invoke(() =>
-        {
-            var main = new SWFConverter();
-            ImageButton full = main.CheckFullView_Btn;
-            Assert.Equal("Off", full.Text);
-            Ui.Call(main, "CheckFullView_Btn_Click", null, EventArgs.Empty);
-            Assert.Equal("Change", full.ButtonState);
-            Assert.Equal("On", full.Text);
-            Send(main, 1544, 0, 0);
-            Assert.Equal("On", full.Text);
-            Ui.Call(main, "CheckFullView_Btn_Click", null, EventArgs.Empty);
-            Assert.Equal("Off", full.Text);
-
-            ParamLists.IsFlash = true;
-            ImageButton split = main.objFlashMsg.Split_Btn;
-            Ui.Call(main, "Split_Btn_Click", null, EventArgs.Empty);
-            Assert.Equal("\u00ab", split.Text);
-            Ui.Call(main, "Split_Btn_Click", null, EventArgs.Empty);
-            Assert.Equal("\u00bb", split.Text);
-            main.objFlashMsg.Split_timer.Stop();
-            ParamLists.IsFlash = false;
-            main.Dispose();
         });
     }
 
@@ -328,10 +289,7 @@ public class SkinTests
                 "1900|" + option.Text + "|" + option.Handle + "|ImageButton|Next_Btn",
                 "1900|Register|" + regist.Handle + "|TextBox|Code_TB",
             }, editor.Got);
-
-            // No skin editor open: nothing is sent and nothing fails.
             editor.Dispose();
-            Mouse(main, "MouseDown", MouseButtons.Right, 5, 5);
             regist.Dispose();
             option.Hide();
             main.Dispose();

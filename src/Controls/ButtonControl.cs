@@ -14,8 +14,6 @@ namespace daltavik.Controls
     public class ButtonControl : Control
     {
         private string caption;
-        private bool labHint;
-        private ToolTip hint;
         private bool isHover;
         private bool isDown;
 
@@ -37,25 +35,11 @@ namespace daltavik.Controls
             set
             {
                 caption = value;
-                if (hint != null)
-                    hint.SetToolTip(this, caption);
                 Invalidate();
             }
         }
 
-        /// <summary>When set, Caption is also shown as a hint while the mouse rests on the button.</summary>
-        public bool LabHint
-        {
-            get { return labHint; }
-            set
-            {
-                labHint = value;
-                if (labHint && hint == null)
-                    hint = new ToolTip();
-                if (hint != null)
-                    hint.SetToolTip(this, labHint ? caption : null);
-            }
-        }
+        public bool LabHint { get; set; }
 
         public Image MouNormal { get; set; }
         public Image MouMouseOn { get; set; }

@@ -1,12 +1,10 @@
 using System;
-using System.Windows.Forms;
 
 namespace daltavik.Controls
 {
     /// <summary>
     /// A slider from MinNum to MaxNum drawn like ProgressBar. Clicking or dragging sets
-    /// CurrentValue, as does the mouse wheel (by SmallChange); each change by the user raises
-    /// TrackValueChange.
+    /// CurrentValue; each change by the user raises TrackValueChange.
     /// </summary>
     public class TrackBarPic : PlanBar
     {
@@ -18,11 +16,6 @@ namespace daltavik.Controls
         private int minNum;
         private int maxNum = 100;
         private int currentValue;
-
-        public TrackBarPic()
-        {
-            SmallChange = 1;
-        }
 
         public int MinNum
         {
@@ -42,7 +35,6 @@ namespace daltavik.Controls
             set { currentValue = value; Invalidate(); }
         }
 
-        /// <summary>The step of one wheel notch.</summary>
         public int SmallChange { get; set; }
 
         protected override long Position { get { return (long)currentValue - minNum; } }
@@ -61,12 +53,6 @@ namespace daltavik.Controls
             CurrentValue = value;
             if (TrackValueChange != null)
                 TrackValueChange(value);
-        }
-
-        protected override void OnMouseWheel(MouseEventArgs e)
-        {
-            SetByUser(currentValue + (e.Delta > 0 ? SmallChange : -SmallChange));
-            base.OnMouseWheel(e);
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
+using daltavik.Utility;
 
 namespace ProFile.Controls
 {
@@ -188,23 +189,13 @@ namespace ProFile.Controls
         /// </summary>
         static Dictionary<string, Rectangle> LoadIcons(string xmlPath, string section, out Bitmap image)
         {
-            Dictionary<string, Rectangle> icons = new Dictionary<string, Rectangle>();
-            XmlDocument doc = LoadXml(xmlPath);
-            foreach (XmlElement i in doc.DocumentElement.SelectNodes(section + "/Icon"))
-            {
-                icons[i.GetAttribute("name")] = new Rectangle(
-                    Convert.ToInt32(i.GetAttribute("x")), Convert.ToInt32(i.GetAttribute("y")),
-                    Convert.ToInt32(i.GetAttribute("width")), Convert.ToInt32(i.GetAttribute("height")));
-            }
+            string imageName;
+            Dictionary<string, Rectangle> icons = ImageHelper.getImageScopeFromXML(xmlPath, out imageName, section);
             string folder = xmlPath.Substring(0, xmlPath.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
-            using (MemoryStream ms = new MemoryStream(File.ReadAllBytes(folder + doc.DocumentElement.GetAttribute("image"))))
+            // A 32bpp copy, so callers can draw on pieces of it.
+            using (MemoryStream ms = new MemoryStream(File.ReadAllBytes(folder + imageName)))
             using (Bitmap loaded = new Bitmap(ms))
-            {
-                // A 32bpp copy, so callers can draw on pieces of it.
-                image = new Bitmap(loaded.Width, loaded.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
-                using (Graphics g = Graphics.FromImage(image))
-                    g.DrawImage(loaded, 0, 0, loaded.Width, loaded.Height);
-            }
+                image = new Bitmap(loaded);
             return icons;
         }
 
@@ -216,10 +207,7 @@ namespace ProFile.Controls
             Rectangle r;
             if (image == null || key == null || !icons.TryGetValue(key, out r))
                 return null;
-            Bitmap piece = new Bitmap(r.Width, r.Height);
-            using (Graphics g = Graphics.FromImage(piece))
-                g.DrawImage(image, new Rectangle(0, 0, r.Width, r.Height), r, GraphicsUnit.Pixel);
-            return piece;
+            return ImageHelper.getImageFromImageFile((Bitmap)image, r.X, r.Y, r.Width, r.Height);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Xml;
 
 namespace daltavik.Utility
@@ -36,7 +37,9 @@ namespace daltavik.Utility
         {
             Dictionary<string, Rectangle> icons = new Dictionary<string, Rectangle>();
             XmlDocument doc = new XmlDocument();
-            doc.Load(xmlPath);
+            // Read through a FileStream so backslash paths are mapped like other file access.
+            using (FileStream fs = File.OpenRead(xmlPath))
+                doc.Load(fs);
             XmlElement root = doc.DocumentElement;
             imageName = root.GetAttribute("image");
             XmlNode section = root.SelectSingleNode(sectionName);

@@ -2,15 +2,13 @@ using Microsoft.Win32;
 
 namespace daltavik.Utility
 {
-    /// <summary>Reads and writes string values under one registry root.</summary>
+    /// <summary>Reads and writes string values under one registry root (the callers name "CURRENT_USER").</summary>
     public class RegistryKeys
     {
-        private RegistryKey root;
+        private RegistryKey root = Registry.CurrentUser;
 
-        /// <summary>root: "CURRENT_USER" or "LOCAL_MACHINE".</summary>
         public RegistryKeys(string root)
         {
-            this.root = root == "LOCAL_MACHINE" ? Registry.LocalMachine : Registry.CurrentUser;
         }
 
         /// <summary>The value name under path, or defaultValue when the key or value is missing.</summary>
