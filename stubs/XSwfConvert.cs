@@ -1,10 +1,10 @@
 // Stand-in for the native converter DLL (XSwfConvert). It cannot encode: when a conversion ends it
 // writes blank pictures of the asked size (image2: one per output frame at the output rate; gif:
-// one file), or for any other format a text file listing the options it was given. It sends the engine's end-of-movie message 1025 to the window
-// it was given when the movie has played to its end during a conversion. Under Mono the toolkit
-// uses the same number (WM_USER + 1) for its own mouse-enter notice; that one is kept from the
-// window from the time the conversion is set up (also after it ends, while the window asks its
-// last questions), so only the engine's 1025 reaches it.
+// one file), or for any other format a text file listing the options it was given. It sends the
+// engine's end-of-movie message 1025 to the window it was given when the movie has played to its
+// end during a conversion. Under Mono the toolkit uses the same number (WM_USER + 1) for its own
+// mouse-enter notice; that one is kept from the window from the time the conversion is set up (also
+// after it ends, while the window asks its last questions), so only the engine's 1025 reaches it.
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
