@@ -115,12 +115,13 @@ namespace daltavik.Utility
         /// </summary>
         internal static void WriteOutput(int ms, double rate, swfinfo movie)
         {
-            int frames = (int)Math.Min(movie.FrameCount, Math.Floor(ms / 1000.0 * rate) + 1);
+            int frames = opts.format == "image2"
+                ? (int)Math.Floor(ms / 1000.0 * opts.frame_den / Math.Max(1, opts.frame_num)) + 1
+                : (int)Math.Min(movie.FrameCount, Math.Floor(ms / 1000.0 * rate) + 1);
             int w = opts.width > 0 ? opts.width : movie.FrameXmax;
             int h = opts.height > 0 ? opts.height : movie.FrameYmax;
             if (opts.format == "image2")
             {
-                frames = (int)Math.Floor(ms / 1000.0 * opts.frame_den / Math.Max(1, opts.frame_num)) + 1;
                 for (int i = 1; i <= frames; i++)
                     SaveBlank(opts.outfile.Replace("%03d", i.ToString("000")), w, h);
             }
