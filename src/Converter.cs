@@ -324,7 +324,7 @@ namespace daltavik.client
                 {
                     if (vPoint.Y <= 8)
                         m.Result = (IntPtr)13; //左上角
-                    else if (vPoint.Y > Height - 8 || vPoint.Y > Height - 5)
+                    else if (vPoint.Y >= Height - 8 || vPoint.Y > Height - 5)
                         m.Result = (IntPtr)16; //左下角
                     else
                         m.Result = (IntPtr)10; //左边框
@@ -462,9 +462,10 @@ namespace daltavik.client
             XSwfPlayerforWin.FlashStatus status = new XSwfPlayerforWin.FlashStatus();
             // FlashStatus is marshalled into an unmanaged block whose address is passed by ref.
             // The native call may replace p, so the status is read from p only when the call
-            // returns 0 and p is non-zero.
+            // returns 0 and p is non-zero; the block allocated here is freed through its own copy.
             int size = Marshal.SizeOf(typeof(XSwfPlayerforWin.FlashStatus));
             IntPtr p = Marshal.AllocHGlobal(size);
+            IntPtr block = p;
             Marshal.StructureToPtr(status, p, true);
             int result = XSwfPlayerforWin.NativeMethods.flashplayer_get_status(ref p);
             if (result == 0 && p != IntPtr.Zero)
@@ -480,6 +481,7 @@ namespace daltavik.client
                     Duration_Lable.Text = "Duration: " + ParamLists.returnFullTimes(XSwfPlayerforWin.NativeMethods.flashplayer_get_convert_time() / 1000) + "";
                 }
             }
+            Marshal.FreeHGlobal(block);
 
         }
 
@@ -534,7 +536,10 @@ namespace daltavik.client
             Point[] polygonArray = listPoint.ToArray();
             GraphicsPath gp = new GraphicsPath();
             gp.AddPolygon(polygonArray);
+            Region oldRegion = Region;
             Region = new Region(gp);
+            gp.Dispose();
+            if (oldRegion != null) oldRegion.Dispose();
             // Every size change, including maximize and restore, re-centers the window on the
             // primary screen's working area.
             Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2);
@@ -592,9 +597,10 @@ namespace daltavik.client
             g.DrawImage(topBitmap, topRect, new Rectangle(0, 0, topBitmap.Width, topBitmap.Height), GraphicsUnit.Pixel);
             topG.Dispose();
             topBitmap.Dispose();
+            b1.Dispose();
 
             g.DrawImage(bottomLeftImage, 0, this.Height - bottomLeftImage.Height, bottomLeftImage.Width, bottomLeftImage.Height);
-            g.DrawImage(bottomRightImage, this.Width - bottomLeftImage.Width, this.Height - bottomRightImage.Height, bottomRightImage.Width, bottomRightImage.Height);
+            g.DrawImage(bottomRightImage, this.Width - bottomRightImage.Width, this.Height - bottomRightImage.Height, bottomRightImage.Width, bottomRightImage.Height);
             TextureBrush b2 = new TextureBrush(bottomImage);
             Rectangle bottomRect = new Rectangle(bottomLeftImage.Width, this.Height - bottomImage.Height, this.Width - bottomRightImage.Width - bottomLeftImage.Width, bottomImage.Height);
             Bitmap bottomBitmap = new Bitmap(bottomRect.Width, bottomRect.Height);
@@ -603,6 +609,9 @@ namespace daltavik.client
             g.DrawImage(bottomBitmap, bottomRect, new Rectangle(0, 0, bottomBitmap.Width, bottomBitmap.Height), GraphicsUnit.Pixel);
             bottomG.Dispose();
             bottomBitmap.Dispose();
+            b2.Dispose();
+            foreach (Image image in new[] { topLeftImage, topRightImage, topImage, bottomLeftImage, bottomRightImage, bottomImage, leftImage, rightImage })
+                image.Dispose();
 
 
         }
@@ -661,7 +670,7 @@ namespace daltavik.client
                     homepath = ParamLists.ConvertPath + "\\Video\\";
                     if (!Directory.Exists(homepath))
                         Directory.CreateDirectory(homepath);
-                    FlashConvert.outfile = homepath + ParamLists.FlashName + "_" + DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss") + "." + ParamLists.ExtName;
+                    FlashConvert.outfile = homepath + ParamLists.FlashName + "_" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + "." + ParamLists.ExtName;
                     // With videodisable set, only the audio fields are filled and video_disable is
                     // set to 1.
                     if (ParamLists.videodisable == 0)
@@ -726,7 +735,7 @@ namespace daltavik.client
                         homepath = ParamLists.ConvertPath + "\\image\\Gif\\";
                         if (!Directory.Exists(homepath))
                             Directory.CreateDirectory(homepath);
-                        FlashConvert.outfile = homepath + Path.GetFileNameWithoutExtension(ParamLists.FlashFileName) + "_" + DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss") + "." + ParamLists.PicFormat;
+                        FlashConvert.outfile = homepath + Path.GetFileNameWithoutExtension(ParamLists.FlashFileName) + "_" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + "." + ParamLists.PicFormat;
                     }
                     else
                     {
@@ -734,19 +743,19 @@ namespace daltavik.client
                         // files image001, image002 and so on, while a GIF is a single file in the
                         // shared Gif folder.
                         FlashConvert.format = "image2";
-                        homepath = ParamLists.ConvertPath + "\\image\\" + Path.GetFileNameWithoutExtension(ParamLists.FlashFileName) + "_" + DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss") + "";
+                        homepath = ParamLists.ConvertPath + "\\image\\" + Path.GetFileNameWithoutExtension(ParamLists.FlashFileName) + "_" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + "";
                         if (!Directory.Exists(homepath))
                             Directory.CreateDirectory(homepath);
                         FlashConvert.outfile = homepath + "\\image%03d." + ParamLists.PicFormat;
                     }
                 }
                 // The player is parented to FlashPlayer_Panel's handle. The params are copied into
-                // unmanaged memory that flashplayerParamsPtr keeps.
+                // unmanaged memory that flashplayerParamsPtr keeps until the form is disposed.
                 ParamLists.flashplayerParams.hwndParent = FlashPlayer_Panel.Handle;
                 ParamLists.flashplayerParams.is_unregistered = ParamLists.IsRegist;
                 int size = Marshal.SizeOf(ParamLists.flashplayerParams);
                 flashplayerParamsPtr = Marshal.AllocHGlobal(size);
-                Marshal.StructureToPtr(ParamLists.flashplayerParams, flashplayerParamsPtr, true);
+                Marshal.StructureToPtr(ParamLists.flashplayerParams, flashplayerParamsPtr, false);
 
                 // Any earlier player instance is released before SwfConvert starts a new one. The
                 // form's handle is passed in as well.
@@ -777,6 +786,12 @@ namespace daltavik.client
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (flashplayerParamsPtr != IntPtr.Zero)
+            {
+                Marshal.DestroyStructure(flashplayerParamsPtr, typeof(daltavik.Utility.XSwfPlayerDef.FLASHPLAYERPARAMS));
+                Marshal.FreeHGlobal(flashplayerParamsPtr);
+                flashplayerParamsPtr = IntPtr.Zero;
             }
             base.Dispose(disposing);
         }

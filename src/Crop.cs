@@ -229,7 +229,7 @@ namespace daltavik.client
             {
                 myLittleRectangle.DrawLittle(e, Color.Blue);
                 getLittleSelectImagePoint();
-                DrawAlpha(e.Graphics, Image.FromFile(ParamLists.ImageWaterMarkPath),
+                DrawAlpha(e.Graphics, ImageWater,
                     new Rectangle(myLittleRectangle.X, myLittleRectangle.Y, myLittleRectangle.Width, myLittleRectangle.Height)
                     , ParamLists.ImageWaterMarkTrans);
             }
@@ -530,6 +530,7 @@ namespace daltavik.client
                 myRectangle.MinWidth = tempWidth;
                 myRectangle.MinHeight = tempHeight;
 
+                if (ImageWater != null) ImageWater.Dispose();
                 ImageWater = Image.FromFile(ParamLists.ImageWaterMarkPath);
 
                 txtWaterMarkHeight.Enabled = !string.IsNullOrEmpty(ParamLists.ImageWaterMarkPath);
@@ -868,7 +869,7 @@ namespace daltavik.client
                     {
                         m.Result = new IntPtr((int)Win32.OnStructure.TopLeft);
                     }
-                    else if (p.Y > Height - 8)
+                    else if (p.Y >= Height - 8)
                     {
                         m.Result = new IntPtr((int)Win32.OnStructure.BottomLeft);
                     }
@@ -942,7 +943,7 @@ namespace daltavik.client
 
             //封装播放参数
             IntPtr intPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(iSize);
-            System.Runtime.InteropServices.Marshal.StructureToPtr(ParamLists.flashplayerParams, intPtr, true);
+            System.Runtime.InteropServices.Marshal.StructureToPtr(ParamLists.flashplayerParams, intPtr, false);
 
             #region 重新播放该swf
             //释放之前的
@@ -954,6 +955,11 @@ namespace daltavik.client
                 MsgBox.Show("Information", "Flash failed to play, try again.", 1);
             }
             objFrequency.IsNewCrop = true;
+            if (ParamLists.flashPtr != IntPtr.Zero)
+            {
+                System.Runtime.InteropServices.Marshal.DestroyStructure(ParamLists.flashPtr, typeof(daltavik.Utility.XSwfPlayerDef.FLASHPLAYERPARAMS));
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(ParamLists.flashPtr);
+            }
             ParamLists.flashPtr = intPtr;
             objFrequency.objcrop.Close();
             objFrequency.Show();
@@ -992,7 +998,7 @@ namespace daltavik.client
         private void txtAreaWidth_ValueChanged(object sender, EventArgs e)
         {
             if (Convert.ToInt32(txtAreaX.Value) + Convert.ToInt32(txtAreaWidth.Value) > imageWidth
-                || (myRectangle.IsRadioPaint && myRectangle.Y + Convert.ToInt32(txtAreaWidth.Value) / myRectangle.RadioScaling > imageHeight)
+                || (myRectangle.IsRadioPaint && myRectangle.Y + Convert.ToInt32(txtAreaWidth.Value) / myRectangle.RadioScaling > imageY + imageHeight)
                 || (IsAddWaterMark && myRectangle.X + Convert.ToInt32(txtAreaWidth.Value) <= myLittleRectangle.X + myLittleRectangle.Width
                 || (IsAddWaterMark && myRectangle.IsRadioPaint && myRectangle.Y + Convert.ToInt32(txtAreaWidth.Value) / myRectangle.RadioScaling <= myLittleRectangle.Y + myLittleRectangle.Height)))
             { txtAreaWidth.Value = myRectangle.Width; return; }
@@ -1011,9 +1017,9 @@ namespace daltavik.client
         private void txtAreaHeight_ValueChanged(object sender, EventArgs e)
         {
             if (Convert.ToInt32(txtAreaY.Value) + Convert.ToInt32(txtAreaHeight.Value) > imageHeight
-                || (myRectangle.IsRadioPaint && myRectangle.X + Convert.ToInt32(txtAreaHeight.Value) * myRectangle.RadioScaling > imageWidth)
+                || (myRectangle.IsRadioPaint && myRectangle.X + Convert.ToInt32(txtAreaHeight.Value) * myRectangle.RadioScaling > imageX + imageWidth)
                 || (IsAddWaterMark && myRectangle.Y + Convert.ToInt32(txtAreaHeight.Value) <= myLittleRectangle.Y + myLittleRectangle.Height
-                || (IsAddWaterMark && myRectangle.IsRadioPaint && myRectangle.X + Convert.ToInt32(txtAreaHeight.Value) * myRectangle.RadioScaling <= myLittleRectangle.Y + myLittleRectangle.Height)))
+                || (IsAddWaterMark && myRectangle.IsRadioPaint && myRectangle.X + Convert.ToInt32(txtAreaHeight.Value) * myRectangle.RadioScaling <= myLittleRectangle.X + myLittleRectangle.Width)))
             { txtAreaHeight.Value = myRectangle.Height; return; }
             myRectangle.Height = Convert.ToInt32(txtAreaHeight.Value);
             if (myRectangle.IsRadioPaint
@@ -1044,7 +1050,7 @@ namespace daltavik.client
         private void txtWaterMarkWidth_ValueChanged(object sender, EventArgs e)
         {
             if (Convert.ToInt32(txtWaterMarkX.Value) + Convert.ToInt32(txtWaterMarkWidth.Value) > myRectangle.Width
-                || (myLittleRectangle.IsRadioPaint && myLittleRectangle.Y + Convert.ToInt32(txtWaterMarkWidth.Value) / myLittleRectangle.RadioScaling > myRectangle.Height))
+                || (myLittleRectangle.IsRadioPaint && myLittleRectangle.Y + Convert.ToInt32(txtWaterMarkWidth.Value) / myLittleRectangle.RadioScaling > myRectangle.Y + myRectangle.Height))
             { txtWaterMarkWidth.Value = myLittleRectangle.Width; return; }
             myLittleRectangle.Width = Convert.ToInt32(txtWaterMarkWidth.Value);
             if (myLittleRectangle.IsRadioPaint
@@ -1061,7 +1067,7 @@ namespace daltavik.client
         private void txtWaterMarkHeight_ValueChanged(object sender, EventArgs e)
         {
             if (Convert.ToInt32(txtWaterMarkY.Value) + Convert.ToInt32(txtWaterMarkHeight.Value) > myRectangle.Height
-                || (myLittleRectangle.IsRadioPaint && myLittleRectangle.X + Convert.ToInt32(txtWaterMarkHeight.Value) * myLittleRectangle.RadioScaling > myRectangle.Width))
+                || (myLittleRectangle.IsRadioPaint && myLittleRectangle.X + Convert.ToInt32(txtWaterMarkHeight.Value) * myLittleRectangle.RadioScaling > myRectangle.X + myRectangle.Width))
             { txtWaterMarkHeight.Value = myLittleRectangle.Height; return; }
             myLittleRectangle.Height = Convert.ToInt32(txtWaterMarkHeight.Value);
             if (myLittleRectangle.IsRadioPaint
@@ -1080,112 +1086,112 @@ namespace daltavik.client
         private void CropXUp_Btn_Click(object sender, EventArgs e)
         {
             if (myRectangle.X + myRectangle.Width == imageX + imageWidth) return;
-            myRectangle.X = Convert.ToInt32(txtAreaX.Text);
+            txtAreaX.UpButton();
             PicShow.Invalidate();
         }
 
         private void CropXDown_Btn_Click(object sender, EventArgs e)
         {
             if (myRectangle.X == imageX) return;
-            myRectangle.X = Convert.ToInt32(txtAreaX.Text);
+            txtAreaX.DownButton();
             PicShow.Invalidate();
         }
 
         private void CropYUp_Btn_Click(object sender, EventArgs e)
         {
             if (myRectangle.Y + myRectangle.Height == imageY + imageHeight) return;
-            myRectangle.Y = Convert.ToInt32(txtAreaY.Text);
+            txtAreaY.UpButton();
             PicShow.Invalidate();
         }
 
         private void CropYDown_Btn_Click(object sender, EventArgs e)
         {
             if (myRectangle.Y == imageY) return;
-            myRectangle.Y = Convert.ToInt32(txtAreaY.Text);
+            txtAreaY.DownButton();
             PicShow.Invalidate();
         }
 
         private void CropWUp_Btn_Click(object sender, EventArgs e)
         {
             if (myRectangle.X + myRectangle.Width == imageX + imageWidth) return;
-            myRectangle.Width = Convert.ToInt32(txtAreaWidth.Text);
+            txtAreaWidth.UpButton();
             PicShow.Invalidate();
         }
 
         private void CropWDown_Btn_Click(object sender, EventArgs e)
         {
             if (myRectangle.X == imageX) return;
-            myRectangle.Width = Convert.ToInt32(txtAreaWidth.Text);
+            txtAreaWidth.DownButton();
             PicShow.Invalidate();
         }
 
         private void CropHUp_Btn_Click(object sender, EventArgs e)
         {
             if (myRectangle.Y + myRectangle.Height == imageY + imageHeight) return;
-            myRectangle.Height = Convert.ToInt32(txtAreaHeight.Text);
+            txtAreaHeight.UpButton();
             PicShow.Invalidate();
         }
 
         private void CropHDown_Btn_Click(object sender, EventArgs e)
         {
             if (myRectangle.Y == imageY) return;
-            myRectangle.Height = Convert.ToInt32(txtAreaHeight.Text);
+            txtAreaHeight.DownButton();
             PicShow.Invalidate();
         }
 
         private void WaterXDown_btn_Click(object sender, EventArgs e)
         {
             if (Convert.ToInt32(txtWaterMarkX.Text) + myRectangle.X == myRectangle.X) return;
-            myLittleRectangle.X = Convert.ToInt32(txtWaterMarkX.Text) + myRectangle.X;
+            txtWaterMarkX.DownButton();
             PicShow.Invalidate();
         }
 
         private void WaterX_Btn_Click(object sender, EventArgs e)
         {
             if (Convert.ToInt32(txtWaterMarkX.Text) + myRectangle.X + myLittleRectangle.Width == myRectangle.X + myRectangle.Width) return;
-            myLittleRectangle.X = Convert.ToInt32(txtWaterMarkX.Text) + myRectangle.X;
+            txtWaterMarkX.UpButton();
             PicShow.Invalidate();
         }
 
         private void WaterYUp_Btn_Click(object sender, EventArgs e)
         {
             if (Convert.ToInt32(txtWaterMarkY.Text) + myRectangle.Y + myLittleRectangle.Height == myRectangle.Y + myRectangle.Height) return;
-            myLittleRectangle.Y = Convert.ToInt32(txtWaterMarkY.Text) + myRectangle.Y;
+            txtWaterMarkY.UpButton();
             PicShow.Invalidate();
         }
 
         private void WaterYDown_Btn_Click(object sender, EventArgs e)
         {
             if (Convert.ToInt32(txtWaterMarkY.Text) + myRectangle.Y == myRectangle.Y) return;
-            myLittleRectangle.Y = Convert.ToInt32(txtWaterMarkY.Text) + myRectangle.Y;
+            txtWaterMarkY.DownButton();
             PicShow.Invalidate();
         }
 
         private void WaterWUp_Btn_Click(object sender, EventArgs e)
         {
             if (Convert.ToInt32(txtWaterMarkX.Text) + myLittleRectangle.Width == myRectangle.Width) return;
-            myLittleRectangle.Width = Convert.ToInt32(txtWaterMarkWidth.Text);
+            txtWaterMarkWidth.UpButton();
             PicShow.Invalidate();
         }
 
         private void WaterWDown_Btn_Click(object sender, EventArgs e)
         {
             if (Convert.ToInt32(txtWaterMarkX.Text) + myLittleRectangle.Width == myRectangle.Width) return;
-            myLittleRectangle.Width = Convert.ToInt32(txtWaterMarkWidth.Text);
+            txtWaterMarkWidth.DownButton();
             PicShow.Invalidate();
         }
 
         private void WaterHUp_Btn_Click(object sender, EventArgs e)
         {
             if (Convert.ToInt32(txtWaterMarkY.Text) + myLittleRectangle.Height == myRectangle.Height) return;
-            myLittleRectangle.Height = Convert.ToInt32(txtWaterMarkHeight.Text);
+            txtWaterMarkHeight.UpButton();
             PicShow.Invalidate();
         }
 
         private void WaterHDown_Btn_Click(object sender, EventArgs e)
         {
             if (Convert.ToInt32(txtWaterMarkY.Text) + myLittleRectangle.Height == myRectangle.Height) return;
-            myLittleRectangle.Height = Convert.ToInt32(txtWaterMarkHeight.Text);
+            txtWaterMarkHeight.DownButton();
             PicShow.Invalidate();
         }
         private void AddText(TextBox txt)

@@ -221,6 +221,7 @@ namespace daltavik.client
         /// </summary>
         public void addRadApplicationMenuItem()
         {
+            IntPtr hHeapPtr = IntPtr.Zero;
             try
             {
                 UtilityHelper.tagProfile structProfile = new UtilityHelper.tagProfile();
@@ -228,8 +229,9 @@ namespace daltavik.client
                 UtilityHelper.tagConfigItem structConfigItem = new UtilityHelper.tagConfigItem();
 
                 // This unmanaged block is sized for one GroupProfile. The native parser fills it
-                // in place, and it is read back only when the parser returns 0.
-                IntPtr hHeapPtr = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(UtilityHelper.GroupProfile)));
+                // in place, and it is read back only when the parser returns 0; the finally below
+                // frees it in every case.
+                hHeapPtr = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(UtilityHelper.GroupProfile)));
                 Marshal.StructureToPtr(structGroupProfile, hHeapPtr, true);
                 int result = XmlHelper.praseXMLFolder(Application.StartupPath + "\\profile", hHeapPtr);
                 if (result == 0)
@@ -301,12 +303,6 @@ namespace daltavik.client
                     image.Overflow = ToolStripItemOverflow.Always;
                     image.Click += new EventHandler(PicToolStripMenuItem_Click);
                     contextMenuStrip_Profile.Items.AddRange(new ToolStripItem[] { image });
-
-                    // DestroyStructure releases memory owned by the marshaled fields, and then
-                    // FreeHGlobal releases the block itself. The order matters because those
-                    // fields live inside the block.
-                    Marshal.DestroyStructure(hHeapPtr, typeof(UtilityHelper.GroupProfile));
-                    Marshal.FreeHGlobal(hHeapPtr);
                 }
                 else
                 {
@@ -320,6 +316,17 @@ namespace daltavik.client
             catch (Exception ex)
             {
                 MessageBox.Show("错误:" + ex.ToString() + "");
+            }
+            finally
+            {
+                // DestroyStructure releases memory owned by the marshaled fields, and then
+                // FreeHGlobal releases the block itself. The order matters because those
+                // fields live inside the block.
+                if (hHeapPtr != IntPtr.Zero)
+                {
+                    Marshal.DestroyStructure(hHeapPtr, typeof(UtilityHelper.GroupProfile));
+                    Marshal.FreeHGlobal(hHeapPtr);
+                }
             }
         }
 
@@ -925,6 +932,7 @@ namespace daltavik.client
                 Regist regist = new Regist();
                 regist.isLoad = true;
                 regist.ShowDialog();
+                regist.Dispose();
             }
 
             if (File.Exists(myFile))
@@ -960,6 +968,7 @@ namespace daltavik.client
             objOption.objOption = this;
             objOption.objFrequency = objFrequency;
             objOption.ShowDialog();
+            objOption.Dispose();
             
         }
 
@@ -1096,7 +1105,7 @@ namespace daltavik.client
                     {
                         m.Result = new IntPtr(13);
                     }
-                    else if (pt.Y > (base.Height - 8))
+                    else if (pt.Y >= (base.Height - 8))
                     {
                         m.Result = new IntPtr(0x10);
                     }
@@ -1285,7 +1294,8 @@ namespace daltavik.client
 
         private void RecordCurrent_Btn_Click(object sender, EventArgs e)
         {
-            // Same paired toggle as NoSound_Btn_Click, entered from the other button or its label.
+            // Same paired toggle as NoSound_Btn_Click, entered from the other button or its label;
+            // it writes ParamLists.audio_source the same way.
             if ((RecordCurrent_Btn.ButtonState == "Normal") || (RecordCurrent_Btn.ButtonState == null))
             {
                 RecordCurrent_Btn.ButtonState = "Change";
@@ -1301,6 +1311,7 @@ namespace daltavik.client
                 obj.ActiveFrm = this;
                 obj.SetConSkinProChange(NoSound_Btn);
                 bNoSound = true;
+                ParamLists.audio_source = 0;
             }
             else
             {
@@ -1317,6 +1328,7 @@ namespace daltavik.client
                 obj.ActiveFrm = this;
                 obj.SetConSkinProChange(NoSound_Btn);
                 bNoSound = false;
+                ParamLists.audio_source = 1;
             }
             Next_Btn.Select();
             ///为控件设置可用性

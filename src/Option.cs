@@ -199,6 +199,7 @@ namespace daltavik.client
         /// </summary>
         public void addRadApplicationMenuItem()
         {
+            System.IntPtr structPtr = System.IntPtr.Zero;
             try
             {
                 UtilityHelper.tagProfile tagProfile = new UtilityHelper.tagProfile();
@@ -206,13 +207,13 @@ namespace daltavik.client
                 UtilityHelper.tagConfigItem configItem = new UtilityHelper.tagConfigItem();
                 // The unmanaged block is sized for one GroupProfile and seeded with an empty one,
                 // so XmlHelper.praseXMLFolder has a buffer to fill through the pointer.
-                System.IntPtr structPtr = Marshal.AllocHGlobal(
+                structPtr = Marshal.AllocHGlobal(
                                                 Marshal.SizeOf(typeof(UtilityHelper.GroupProfile))
                                             );
                 Marshal.StructureToPtr(groupProfile, structPtr, true);
-                // A return of 0 is the only case in which the block is read back, the menu is
-                // built and the block is freed; any other value shows the folder path in a message
-                // box.
+                // A return of 0 is the only case in which the block is read back and the menu is
+                // built; any other value shows the folder path in a message box. The block is
+                // freed in every case, in the finally below.
                 int needUpdate = XmlHelper.praseXMLFolder(Application.StartupPath + "\\profile", structPtr);
                 if (needUpdate == 0)
                 {
@@ -272,10 +273,6 @@ namespace daltavik.client
                     };
                     PicToolStripMenuItem.Click += new System.EventHandler(this.PicToolStripMenuItem_Click);
                     contextMenuStrip_Profile.Items.AddRange(new ToolStripItem[] { PicToolStripMenuItem });
-                    // DestroyStructure releases memory referenced by the struct's fields, and must
-                    // run before FreeHGlobal frees the block itself.
-                    Marshal.DestroyStructure(structPtr, typeof(UtilityHelper.GroupProfile));
-                    Marshal.FreeHGlobal(structPtr);
                 }
                 else
                 {
@@ -288,7 +285,16 @@ namespace daltavik.client
                 // whatever items were already added.
                 MessageBox.Show("错误:" + ex.ToString());
             }
-
+            finally
+            {
+                // DestroyStructure releases memory referenced by the struct's fields, and must
+                // run before FreeHGlobal frees the block itself.
+                if (structPtr != System.IntPtr.Zero)
+                {
+                    Marshal.DestroyStructure(structPtr, typeof(UtilityHelper.GroupProfile));
+                    Marshal.FreeHGlobal(structPtr);
+                }
+            }
         }
 
         /// <summary>
@@ -618,6 +624,7 @@ namespace daltavik.client
                     Regist aRegst = new Regist();
                     aRegst.isLoad = true;
                     aRegst.ShowDialog();
+                    aRegst.Dispose();
                 }
                 if (File.Exists(myFile))
                 {
@@ -643,6 +650,7 @@ namespace daltavik.client
                 aConverter.objOption = this;
                 aConverter.objFrequency = this.objFrequency;
                 aConverter.ShowDialog();
+                aConverter.Dispose();
             }
 
         }
@@ -791,7 +799,7 @@ namespace daltavik.client
                 {
                     if (point.Y <= 8)
                         m.Result = (System.IntPtr)13;
-                    else if (point.Y > this.Height - 8)
+                    else if (point.Y >= this.Height - 8)
                         m.Result = (System.IntPtr)16;
                     else
                         m.Result = (System.IntPtr)10;
@@ -1589,8 +1597,8 @@ namespace daltavik.client
                 proFiles1.Profilesform.ItesClear();
                 proFiles1.AddProMain();
                 proFiles1.AddSub();
-                fTest.Dispose();
             }
+            fTest.Dispose();
 
         }
 

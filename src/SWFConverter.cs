@@ -807,7 +807,7 @@ namespace daltavik.client
 
         /// <summary>
         /// Decides the drag cursor. The effect is set once for each file in the dropped list, and
-        /// it allows a move only for a file whose extension is .swf.
+        /// it allows a move only for a file whose extension is .swf, in any letter case.
         /// </summary>
         private void FlashPlayer_Panel_DragEnter(object sender, DragEventArgs e)
         {
@@ -817,7 +817,7 @@ namespace daltavik.client
                 foreach (string filepath in data)
                 {
                     string ext = Path.GetExtension(filepath);
-                    if (ext == ".swf")
+                    if (string.Equals(ext, ".swf", StringComparison.OrdinalIgnoreCase))
                     {
                         e.Effect = DragDropEffects.Move;
                     }
@@ -829,8 +829,8 @@ namespace daltavik.client
             }
         }
         /// <summary>
-        /// Every dropped path is queued through BeginInvoke. Dropping several files loads each in
-        /// turn, so the last one stays loaded and ends up in FileName.
+        /// Every dropped .swf path is queued through BeginInvoke. Dropping several movies loads each
+        /// in turn, so the last one stays loaded and ends up in FileName; other files are skipped.
         /// </summary>
         private void FlashPlayer_Panel_DragDrop(object sender, DragEventArgs e)
         {
@@ -839,6 +839,7 @@ namespace daltavik.client
                 Array data = (Array)e.Data.GetData(DataFormats.FileDrop);
                 foreach (string filepath in data)
                 {
+                    if (!string.Equals(Path.GetExtension(filepath), ".swf", StringComparison.OrdinalIgnoreCase)) continue;
                     FileName = filepath;
                     this.BeginInvoke(new dlCreateNewFlash(CreatNewFlash), new object[] { filepath });
                 }
@@ -906,8 +907,9 @@ namespace daltavik.client
             // string is copied to the HGlobal heap.
             intPtr = Marshal.StringToHGlobalUni(FileName);
             int chk = NativeMethods.get_swf_info(intPtr, ref ParamLists.swfInfo);
-            // A return of 0 means the header was read. Otherwise the labels keep their previous
-            // text.
+            Marshal.FreeHGlobal(intPtr);
+            // A return of 0 means the header was read. Otherwise the labels are cleared, the
+            // form stops as after Stop with Play disabled, and no player is started.
             if (chk == 0)
             {
                 this.TotalLengthValue_Lable.Text = ParamLists.swfInfo.FrameCount.ToString() + " frame";
@@ -916,6 +918,14 @@ namespace daltavik.client
                 this.FrameRateValue_Lable.Text = ParamLists.swfInfo.FrameRate.ToString() + "." + ParamLists.swfInfo.FrameRateRemainder.ToString() + " fps";
                 this.VersionValue_Lable.Text = ParamLists.swfInfo.Version.ToString();
                 this.SizeValue_Lable.Text = ParamLists.swfInfo.FrameXmax.ToString() + " x " + ParamLists.swfInfo.FrameYmax.ToString() + " pixel";
+            }
+            else
+            {
+                this.TotalLengthValue_Lable.Text = this.FrameRateValue_Lable.Text = this.VersionValue_Lable.Text = this.SizeValue_Lable.Text = string.Empty;
+                this.Stop_Btn_Click(null, null);
+                this.Play_Btn.Enabled = false;
+                MsgBox.Show("Information", "Flash failed to play, try again.", 1);
+                return;
             }
 
             try
@@ -932,8 +942,13 @@ namespace daltavik.client
                 int FlashLen = Marshal.SizeOf(ParamLists.flashplayerParams);
                 // The settings are copied into one unmanaged block that outlives this call. The
                 // restart paths in Play_Btn_Click and isEnble reuse this same pointer.
+                if (flashplayerParamsPtr != IntPtr.Zero)
+                {
+                    Marshal.DestroyStructure(flashplayerParamsPtr, typeof(FLASHPLAYERPARAMS));
+                    Marshal.FreeHGlobal(flashplayerParamsPtr);
+                }
                 flashplayerParamsPtr = Marshal.AllocHGlobal(FlashLen);
-                Marshal.StructureToPtr(ParamLists.flashplayerParams, flashplayerParamsPtr, true);
+                Marshal.StructureToPtr(ParamLists.flashplayerParams, flashplayerParamsPtr, false);
                 this.NewFlashPley = flashplayerParamsPtr;
                 int playbacks = NativeMethods.flashplayer_new(flashplayerParamsPtr);
                 // flashplayer_new returns 0 on success. Only then is the progress bar enabled and
@@ -1252,8 +1267,8 @@ namespace daltavik.client
 
         /// <summary>
         /// Grabs the frame currently shown, then pauses and hands it to the crop form. The native
-        /// call fills in the buffer pointer, width, height, bpp and format, and these are wrapped
-        /// in a Bitmap.
+        /// call fills in the buffer pointer, width, height, row stride and format, and these are
+        /// wrapped in a Bitmap.
         /// </summary>
         private void Crop_Btn_Click(object sender, EventArgs e)
         {
@@ -1412,7 +1427,7 @@ namespace daltavik.client
                 {
                     if (pt.Y <= 8)
                         m.Result = (IntPtr)HTTOPLEFT;
-                    else if (pt.Y > (this.Height - 8))
+                    else if (pt.Y >= (this.Height - 8))
                         m.Result = (IntPtr)HTBOTTOMLEFT;
                     else
                         m.Result = (IntPtr)HTLEFT;
@@ -1733,6 +1748,7 @@ namespace daltavik.client
             FlashStatus flashStatus = new FlashStatus();
             int FlashStatusLen = Marshal.SizeOf(typeof(FlashStatus));
             IntPtr pStatus = Marshal.AllocHGlobal(FlashStatusLen);
+            IntPtr pStatusBlock = pStatus;
             Marshal.StructureToPtr(flashStatus, pStatus, true);
             int chk = NativeMethods.flashplayer_get_status(ref pStatus);
             if (chk == 0 && pStatus != IntPtr.Zero)
@@ -1741,6 +1757,7 @@ namespace daltavik.client
                 flashStatusA = (FlashStatus)Marshal.PtrToStructure(pStatus, typeof(FlashStatus));
                 this.progressBar.CurrentSecond = flashStatusA.lFrameNum;
             }
+            Marshal.FreeHGlobal(pStatusBlock);
         }
         /// <summary>
         /// The bar reports its value in frames because its range was set to FrameCount, so the

@@ -123,6 +123,15 @@ public class CropTests
         {
             Box(crop, "txtAreaWidth").Value = 60;
             Box(crop, "txtAreaHeight").Value = 120;
+            // The step buttons move the area by one pixel.
+            Ui.Call(crop, "CropXUp_Btn_Click", null, EventArgs.Empty);
+        });
+        Ui.Pump(100);
+        Assert.Equal(1, Box(crop, "txtAreaX").Value);
+        Ui.Invoke(() =>
+        {
+            Ui.Call(crop, "CropXDown_Btn_Click", null, EventArgs.Empty);
+            Assert.Equal(0, Box(crop, "txtAreaX").Value);
             Ui.Call(crop, "SuoDing_Btn_Click", null, EventArgs.Empty);
             // Drag the bottom-right corner 20 pixels left: the height follows at 1:2.
             Drag(crop, x + 60, y + 120, x + 40, y + 120);

@@ -72,7 +72,7 @@ public class MainWindowTests
     }
 
     [Fact]
-    public void AFileThatIsNoMovieKeepsTheLabelsAndShowsTheFailureNotice()
+    public void AFileThatIsNoMovieClearsTheLabelsStopsAndShowsTheFailureNotice()
     {
         string good = SwfFile.Write(Temp("good.swf"), true, 9, 550, 400, 24, 0, 120);
         string text = Temp("text.swf");
@@ -86,10 +86,9 @@ public class MainWindowTests
             Assert.Equal("Flash failed to play, try again.", Ui.Answer(DialogResult.OK));
             Ui.Invoke(() =>
             {
-                Assert.Equal("120 frame", main.TotalLengthValue_Lable.Text);
-                Assert.Equal("24.0 fps", main.FrameRateValue_Lable.Text);
-                Assert.Equal("9", main.VersionValue_Lable.Text);
-                Assert.Equal("550 x 400 pixel", main.SizeValue_Lable.Text);
+                Assert.Equal("", main.TotalLengthValue_Lable.Text + main.FrameRateValue_Lable.Text + main.VersionValue_Lable.Text + main.SizeValue_Lable.Text);
+                Assert.False(ParamLists.IsFlash);
+                Assert.False(main.Play_Btn.Enabled);
             });
         }
         Ui.Invoke(() => main.Dispose());
