@@ -787,12 +787,8 @@ namespace daltavik.client
             {
                 components.Dispose();
             }
-            if (flashplayerParamsPtr != IntPtr.Zero)
-            {
-                Marshal.DestroyStructure(flashplayerParamsPtr, typeof(daltavik.Utility.XSwfPlayerDef.FLASHPLAYERPARAMS));
-                Marshal.FreeHGlobal(flashplayerParamsPtr);
-                flashplayerParamsPtr = IntPtr.Zero;
-            }
+            UtilityHelper.FreeStructure(flashplayerParamsPtr, typeof(daltavik.Utility.XSwfPlayerDef.FLASHPLAYERPARAMS));
+            flashplayerParamsPtr = IntPtr.Zero;
             base.Dispose(disposing);
         }
 

@@ -955,11 +955,7 @@ namespace daltavik.client
                 MsgBox.Show("Information", "Flash failed to play, try again.", 1);
             }
             objFrequency.IsNewCrop = true;
-            if (ParamLists.flashPtr != IntPtr.Zero)
-            {
-                System.Runtime.InteropServices.Marshal.DestroyStructure(ParamLists.flashPtr, typeof(daltavik.Utility.XSwfPlayerDef.FLASHPLAYERPARAMS));
-                System.Runtime.InteropServices.Marshal.FreeHGlobal(ParamLists.flashPtr);
-            }
+            UtilityHelper.FreeStructure(ParamLists.flashPtr, typeof(daltavik.Utility.XSwfPlayerDef.FLASHPLAYERPARAMS));
             ParamLists.flashPtr = intPtr;
             objFrequency.objcrop.Close();
             objFrequency.Show();

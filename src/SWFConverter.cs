@@ -942,11 +942,7 @@ namespace daltavik.client
                 int FlashLen = Marshal.SizeOf(ParamLists.flashplayerParams);
                 // The settings are copied into one unmanaged block that outlives this call. The
                 // restart paths in Play_Btn_Click and isEnble reuse this same pointer.
-                if (flashplayerParamsPtr != IntPtr.Zero)
-                {
-                    Marshal.DestroyStructure(flashplayerParamsPtr, typeof(FLASHPLAYERPARAMS));
-                    Marshal.FreeHGlobal(flashplayerParamsPtr);
-                }
+                UtilityHelper.FreeStructure(flashplayerParamsPtr, typeof(FLASHPLAYERPARAMS));
                 flashplayerParamsPtr = Marshal.AllocHGlobal(FlashLen);
                 Marshal.StructureToPtr(ParamLists.flashplayerParams, flashplayerParamsPtr, false);
                 this.NewFlashPley = flashplayerParamsPtr;

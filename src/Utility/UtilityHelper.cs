@@ -58,6 +58,17 @@ namespace daltavik.Utility
             return bytes;
         }
 
+        /// <summary>
+        /// Frees a block that StructureToPtr filled: first the memory its fields own, then the
+        /// block itself. Does nothing for IntPtr.Zero.
+        /// </summary>
+        public static void FreeStructure(IntPtr ptr, Type type)
+        {
+            if (ptr == IntPtr.Zero) return;
+            Marshal.DestroyStructure(ptr, type);
+            Marshal.FreeHGlobal(ptr);
+        }
+
         /// <summary>count structures of type T read one after another from p.</summary>
         public static List<T> MarshalPtrToStructArray<T>(IntPtr p, int count)
         {
