@@ -481,32 +481,32 @@ namespace daltavik.client
         {
             txtAreaX.Value = Math.Abs(myRectangle.Rect.X - imageX);
             ParamLists.CropAreaX = (myRectangle.Rect.X - imageX)
-                * Convert.ToInt32(ParamLists.swfInfo.FrameXmax) / imageWidth;
+                * ParamLists.swfInfo.FrameXmax / imageWidth;
             txtAreaY.Value = Math.Abs(myRectangle.Rect.Y - imageY);
             ParamLists.CropAreaY = (myRectangle.Rect.Y - imageY)
-                * Convert.ToInt32(ParamLists.swfInfo.FrameYmax) / imageHeight;
+                * ParamLists.swfInfo.FrameYmax / imageHeight;
             txtAreaWidth.Value = myRectangle.Rect.Width;
             ParamLists.CropAreaWidth = myRectangle.Rect.Width
-                * Convert.ToInt32(ParamLists.swfInfo.FrameXmax) / imageWidth;
+                * ParamLists.swfInfo.FrameXmax / imageWidth;
             txtAreaHeight.Value = myRectangle.Rect.Height;
             ParamLists.CropAreaHeight = myRectangle.Rect.Height
-                * Convert.ToInt32(ParamLists.swfInfo.FrameYmax) / imageHeight;
+                * ParamLists.swfInfo.FrameYmax / imageHeight;
         }
 
         private void getLittleSelectImagePoint()
         {
             txtWaterMarkX.Value = Math.Abs(myLittleRectangle.X - myRectangle.X);
             ParamLists.ImageWaterMarkX = Math.Abs(myLittleRectangle.Rect.X - imageX)
-                * Convert.ToInt32(ParamLists.swfInfo.FrameXmax) / imageWidth;
+                * ParamLists.swfInfo.FrameXmax / imageWidth;
             txtWaterMarkY.Value = Math.Abs(myLittleRectangle.Y - myRectangle.Y);
             ParamLists.ImageWaterMarkY = Math.Abs(myLittleRectangle.Rect.Y - imageY)
-                * Convert.ToInt32(ParamLists.swfInfo.FrameYmax) / imageHeight;
+                * ParamLists.swfInfo.FrameYmax / imageHeight;
             txtWaterMarkWidth.Value = myLittleRectangle.Width;
             ParamLists.ImageWaterMarkWidth = myLittleRectangle.Rect.Width
-                * Convert.ToInt32(ParamLists.swfInfo.FrameXmax) / imageWidth;
+                * ParamLists.swfInfo.FrameXmax / imageWidth;
             txtWaterMarkHeight.Value = myLittleRectangle.Height;
             ParamLists.ImageWaterMarkHeight = myLittleRectangle.Rect.Height
-                * Convert.ToInt32(ParamLists.swfInfo.FrameYmax) / imageHeight;
+                * ParamLists.swfInfo.FrameYmax / imageHeight;
         }
         #region 按钮变动
         private void btnAddWater_Click(object sender, EventArgs e)
@@ -867,48 +867,48 @@ namespace daltavik.client
                 {
                     if (p.Y <= 8)
                     {
-                        m.Result = new IntPtr((int)Win32.OnStructure.TopLeft);
+                        m.Result = new IntPtr((int)Win32.HitTest.TopLeft);
                     }
                     else if (p.Y >= Height - 8)
                     {
-                        m.Result = new IntPtr((int)Win32.OnStructure.BottomLeft);
+                        m.Result = new IntPtr((int)Win32.HitTest.BottomLeft);
                     }
                     else
                     {
-                        m.Result = new IntPtr((int)Win32.OnStructure.Left);
+                        m.Result = new IntPtr((int)Win32.HitTest.Left);
                     }
                 }
                 else if (p.X >= Width - 8)
                 {
                     if (p.Y <= 8)
                     {
-                        m.Result = new IntPtr((int)Win32.OnStructure.TopRight);
+                        m.Result = new IntPtr((int)Win32.HitTest.TopRight);
                     }
                     else if (p.Y >= Height - 8)
                     {
-                        m.Result = new IntPtr((int)Win32.OnStructure.BottomRight);
+                        m.Result = new IntPtr((int)Win32.HitTest.BottomRight);
                     }
                     else
                     {
-                        m.Result = new IntPtr((int)Win32.OnStructure.Right);
+                        m.Result = new IntPtr((int)Win32.HitTest.Right);
                     }
                 }
                 else if (p.Y <= 8)
                 {
-                    m.Result = new IntPtr((int)Win32.OnStructure.Top);
+                    m.Result = new IntPtr((int)Win32.HitTest.Top);
                 }
                 else if (p.Y >= Height - 8)
                 {
-                    m.Result = new IntPtr((int)Win32.OnStructure.Bottom);
+                    m.Result = new IntPtr((int)Win32.HitTest.Bottom);
                 }
                 else
                 {
-                    m.Result = new IntPtr((int)Win32.OnStructure.Caption);
+                    m.Result = new IntPtr((int)Win32.HitTest.Caption);
                 }
             }
             else
             {
-                m.Result = new IntPtr((int)Win32.OnStructure.Caption);
+                m.Result = new IntPtr((int)Win32.HitTest.Caption);
             }
         }
         #endregion
@@ -930,7 +930,7 @@ namespace daltavik.client
             ParamLists.flashplayerParams.hwndParent = objFrequency.FlashPlayer_Panel.Handle;
             if (!string.IsNullOrEmpty(ParamLists.ImageWaterMarkPath) && IsAddWaterMark)
             {
-                ParamLists.flashplayerParams.logo_alpha = Convert.ToInt32(Trans_trackBarEx.CurrentValue);
+                ParamLists.flashplayerParams.logo_alpha = Trans_trackBarEx.CurrentValue;
                 ParamLists.flashplayerParams.logo_deal = 1;
                 ParamLists.flashplayerParams.logo_file = ParamLists.ImageWaterMarkPath;
                 ParamLists.flashplayerParams.logo_height = ParamLists.ImageWaterMarkHeight;
@@ -942,27 +942,27 @@ namespace daltavik.client
             int iSize = System.Runtime.InteropServices.Marshal.SizeOf(ParamLists.flashplayerParams);
 
             //封装播放参数
-            IntPtr intPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(iSize);
-            System.Runtime.InteropServices.Marshal.StructureToPtr(ParamLists.flashplayerParams, intPtr, false);
+            IntPtr paramsPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(iSize);
+            System.Runtime.InteropServices.Marshal.StructureToPtr(ParamLists.flashplayerParams, paramsPtr, false);
 
             #region 重新播放该swf
             //释放之前的
             NativeMethods.flashplayer_release();
 
-            int iRet = NativeMethods.flashplayer_new(intPtr);
+            int iRet = NativeMethods.flashplayer_new(paramsPtr);
             if (iRet != 0)
             {
                 MsgBox.Show("Information", "Flash failed to play, try again.", 1);
             }
             objFrequency.IsNewCrop = true;
             UtilityHelper.FreeStructure(ParamLists.flashPtr, typeof(daltavik.Utility.XSwfPlayerDef.FLASHPLAYERPARAMS));
-            ParamLists.flashPtr = intPtr;
+            ParamLists.flashPtr = paramsPtr;
             objFrequency.objcrop.Close();
             objFrequency.Show();
             objFrequency.Scoll_timer.Start();
             objFrequency.Play_Btn.Visible = false;
             objFrequency.Pause_Btn.Visible = true;
-            objFrequency.NewFlashPley = intPtr;
+            objFrequency.NewFlashPley = paramsPtr;
             #endregion
         }
         #endregion

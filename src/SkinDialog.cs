@@ -1,6 +1,6 @@
 /*
- * What the small borderless windows added beside the first forms (Regist, Grab, About, FlashMsg)
- * share: the language texts, right-click reports to the skin editor, and the caption behaviour.
+ * What the small borderless windows (Regist, Grab, About, FlashMsg) share: the language texts,
+ * right-click reports to the skin editor, and the caption behaviour.
  */
 namespace daltavik.client
 {
@@ -56,9 +56,9 @@ namespace daltavik.client
         {
             Fun fun = new Fun();
             fun.SetRangFrm(this);
-            ElementObject tag = new ElementObject();
-            tag.CurrLangStr = "en_us";
-            tag.ActiveFrm = this;
+            ElementObject ele = new ElementObject();
+            ele.CurrLangStr = "en_us";
+            ele.ActiveFrm = this;
             fun.ChangLang(this, "");
         }
 
@@ -82,12 +82,12 @@ namespace daltavik.client
         {
             if (e.Button == MouseButtons.Right)
             {
-                WindowsSendMessage.TAGWINDOWSMESSAGE tagwindowsmessage;
-                tagwindowsmessage.ControlName = null;
-                tagwindowsmessage.ControlType = null;
-                tagwindowsmessage.FormName = this.Text;
-                tagwindowsmessage.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
-                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(tagwindowsmessage));
+                WindowsSendMessage.TAGWINDOWSMESSAGE msg;
+                msg.ControlName = null;
+                msg.ControlType = null;
+                msg.FormName = this.Text;
+                msg.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
+                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(msg));
             }
         }
 
@@ -101,12 +101,12 @@ namespace daltavik.client
                 string controlType = sender.GetType().Name;
                 string controlName = string.Empty;
                 Fun.getControlInfo(controlType, sender, out controlName);
-                WindowsSendMessage.TAGWINDOWSMESSAGE tagwindowsmessage;
-                tagwindowsmessage.ControlName = controlName;
-                tagwindowsmessage.ControlType = controlType;
-                tagwindowsmessage.FormName = this.Text;
-                tagwindowsmessage.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
-                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(tagwindowsmessage));
+                WindowsSendMessage.TAGWINDOWSMESSAGE msg;
+                msg.ControlName = controlName;
+                msg.ControlType = controlType;
+                msg.FormName = this.Text;
+                msg.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
+                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(msg));
             }
         }
 
@@ -121,7 +121,7 @@ namespace daltavik.client
             {
                 case 132:
                     if (this.HasCaption)
-                        m.Result = new IntPtr((int)Win32.OnStructure.Caption);
+                        m.Result = new IntPtr((int)Win32.HitTest.Caption);
                     else
                         base.WndProc(ref m);
                     break;

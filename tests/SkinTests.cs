@@ -9,7 +9,7 @@ using daltavik.client;
 using daltavik.Utility;
 using Xunit;
 
-/// <summary>Window chrome (job 12), skin and language (13), right click to the skin editor (14).</summary>
+/// <summary>Window chrome, skin and language, right click to the skin editor.</summary>
 public class SkinTests
 {
     /// <summary>Delivers a message to the control's WndProc (here the system does not send WM_NCHITTEST, WM_SIZE or 1544) and returns its result.</summary>
@@ -59,8 +59,8 @@ public class SkinTests
             Send(main, 5, 1, 0);
             Assert.Equal(0, main.Opacity);
             Send(main, 5, 0, 0);
-            Assert.Equal((int)Win32.OnStructure.Caption, HitTest(main, main.Width / 2, main.Height / 2));
-            Assert.Equal((int)Win32.OnStructure.Caption, HitTest(main, 3, 3));
+            Assert.Equal((int)Win32.HitTest.Caption, HitTest(main, main.Width / 2, main.Height / 2));
+            Assert.Equal((int)Win32.HitTest.Caption, HitTest(main, 3, 3));
         });
         Ui.WaitFor(() => main.Opacity == 1);
         Ui.Invoke(() => main.Dispose());
@@ -102,11 +102,11 @@ public class SkinTests
             Assert.True(conv.Region.IsVisible(595, 220));
             Assert.False(conv.Region.IsVisible(599, 439));
 
-            Assert.Equal((int)Win32.OnStructure.Left, HitTest(conv, 3, 220));
-            Assert.Equal((int)Win32.OnStructure.Right, HitTest(conv, 596, 220));
-            Assert.Equal((int)Win32.OnStructure.Top, HitTest(conv, 300, 2));
-            Assert.Equal((int)Win32.OnStructure.BottomRight, HitTest(conv, 597, 437));
-            Assert.Equal((int)Win32.OnStructure.Caption, HitTest(conv, 300, 220));
+            Assert.Equal((int)Win32.HitTest.Left, HitTest(conv, 3, 220));
+            Assert.Equal((int)Win32.HitTest.Right, HitTest(conv, 596, 220));
+            Assert.Equal((int)Win32.HitTest.Top, HitTest(conv, 300, 2));
+            Assert.Equal((int)Win32.HitTest.BottomRight, HitTest(conv, 597, 437));
+            Assert.Equal((int)Win32.HitTest.Caption, HitTest(conv, 300, 220));
             conv.Dispose();
         });
     }
@@ -158,7 +158,7 @@ public class SkinTests
                 Mouse(title, "MouseUp", MouseButtons.Left, 30, 25);
                 Mouse(title, "MouseMove", MouseButtons.None, 80, 80);
                 Assert.Equal(new Point(start.X + 20, start.Y + 15), f.Location);
-                Assert.Equal((int)Win32.OnStructure.Caption, HitTest(f, 50, 50));
+                Assert.Equal((int)Win32.HitTest.Caption, HitTest(f, 50, 50));
             });
             if (f is Grab)
             {
@@ -229,14 +229,6 @@ public class SkinTests
     /// <summary>The skin editor's window: records the WM_COPYDATA it is sent.</summary>
     class SkinEditor : Form
     {
-        [StructLayout(LayoutKind.Sequential)]
-        struct COPYDATASTRUCT
-        {
-            public IntPtr dwData;
-            public int cbData;
-            public IntPtr lpData;
-        }
-
         public readonly List<string> Got = new List<string>();
 
         public SkinEditor()
@@ -246,9 +238,9 @@ public class SkinTests
 
         protected override void WndProc(ref Message m)
         {
-            if (m.Msg == 0x4A)
+            if (m.Msg == WindowsSendMessage.WM_COPYDATA)
             {
-                var cds = (COPYDATASTRUCT)Marshal.PtrToStructure(m.LParam, typeof(COPYDATASTRUCT));
+                var cds = (WindowsSendMessage.COPYDATASTRUCT)Marshal.PtrToStructure(m.LParam, typeof(WindowsSendMessage.COPYDATASTRUCT));
                 var tag = (WindowsSendMessage.TAGWINDOWSMESSAGE)Marshal.PtrToStructure(cds.lpData, typeof(WindowsSendMessage.TAGWINDOWSMESSAGE));
                 Got.Add(cds.dwData + "|" + tag.FormName + "|" + tag.FormHandle + "|" + tag.ControlType + "|" + tag.ControlName);
                 return;

@@ -3,7 +3,7 @@ namespace daltavik.Utility
     public static class Win32
     {
         /// <summary>Hit-test codes (WM_NCHITTEST results).</summary>
-        public enum OnStructure
+        public enum HitTest
         {
             Caption = 2,
             Left = 10,
