@@ -23,7 +23,6 @@ namespace daltavik.client
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             string autoUpdateFile = Application.StartupPath + "\\UpdateList.xml";
-            XmlDocument doc = new XmlDocument();
 
             // Without UpdateList.xml, CreateTime and Version keep whatever ParamLists already
             // holds.
@@ -37,47 +36,47 @@ namespace daltavik.client
             ParamLists.ProductType = "Pro";
 
             // SHGetFolderPath writes into a caller buffer of at least MAX_PATH (260) characters.
-            StringBuilder pszPath = new StringBuilder(260);
-            StringBuilder pszPath1 = new StringBuilder(260);
-            int ret = APIWin32.SHGetFolderPath(IntPtr.Zero, (int)APIWin32.CSIDL.CSIDL_MYVIDEO, IntPtr.Zero, (int)APIWin32.SHGFP.SHGFP_TYPE_CURRENT, pszPath);
+            StringBuilder videosPath = new StringBuilder(260);
+            StringBuilder documentsPath = new StringBuilder(260);
+            int videosResult = APIWin32.SHGetFolderPath(IntPtr.Zero, (int)APIWin32.CSIDL.CSIDL_MYVIDEO, IntPtr.Zero, (int)APIWin32.SHGFP.SHGFP_TYPE_CURRENT, videosPath);
 
-            int ret1 = APIWin32.SHGetFolderPath(IntPtr.Zero, (int)APIWin32.CSIDL.CSIDL_PERSONAL, IntPtr.Zero, (int)APIWin32.SHGFP.SHGFP_TYPE_CURRENT, pszPath1);
+            int documentsResult = APIWin32.SHGetFolderPath(IntPtr.Zero, (int)APIWin32.CSIDL.CSIDL_PERSONAL, IntPtr.Zero, (int)APIWin32.SHGFP.SHGFP_TYPE_CURRENT, documentsPath);
 
             // A return of 0 (S_OK) means the folder was found. The Videos folder is preferred, and
             // Documents is the fallback.
-            if (ret == 0)
+            if (videosResult == 0)
             {
-                if (!Directory.Exists(pszPath.ToString() + "\\Obtarex SWF Converter\\ConverterSWF"))
+                if (!Directory.Exists(videosPath.ToString() + "\\Obtarex SWF Converter\\ConverterSWF"))
                 {
-                    Directory.CreateDirectory(pszPath.ToString() + "\\Obtarex SWF Converter\\ConverterSWF");
+                    Directory.CreateDirectory(videosPath.ToString() + "\\Obtarex SWF Converter\\ConverterSWF");
                 }
 
-                if (!Directory.Exists(pszPath.ToString() + "\\Obtarex SWF Converter\\DownLoadSWF"))
+                if (!Directory.Exists(videosPath.ToString() + "\\Obtarex SWF Converter\\DownLoadSWF"))
                 {
-                    Directory.CreateDirectory(pszPath.ToString() + "\\Obtarex SWF Converter\\DownLoadSWF");
+                    Directory.CreateDirectory(videosPath.ToString() + "\\Obtarex SWF Converter\\DownLoadSWF");
                 }
 
                 // The trailing backslash lets callers append a file name directly.
-                ParamLists.ConvertPath = pszPath.ToString() + "\\Obtarex SWF Converter\\ConverterSWF\\";
+                ParamLists.ConvertPath = videosPath.ToString() + "\\Obtarex SWF Converter\\ConverterSWF\\";
 
-                ParamLists.DownLoadFilePath = pszPath.ToString() + "\\Obtarex SWF Converter\\DownLoadSWF\\";
+                ParamLists.DownLoadFilePath = videosPath.ToString() + "\\Obtarex SWF Converter\\DownLoadSWF\\";
 
             }
-            else if (ret1 == 0)
+            else if (documentsResult == 0)
             {
-                if (!Directory.Exists(pszPath1.ToString() + "\\Obtarex SWF Converter\\ConverterSWF"))
+                if (!Directory.Exists(documentsPath.ToString() + "\\Obtarex SWF Converter\\ConverterSWF"))
                 {
-                    Directory.CreateDirectory(pszPath1.ToString() + "\\Obtarex SWF Converter\\ConverterSWF");
+                    Directory.CreateDirectory(documentsPath.ToString() + "\\Obtarex SWF Converter\\ConverterSWF");
                 }
 
-                if (!Directory.Exists(pszPath1.ToString() + "\\Obtarex SWF Converter\\DownLoadSWF"))
+                if (!Directory.Exists(documentsPath.ToString() + "\\Obtarex SWF Converter\\DownLoadSWF"))
                 {
-                    Directory.CreateDirectory(pszPath1.ToString() + "\\Obtarex SWF Converter\\DownLoadSWF");
+                    Directory.CreateDirectory(documentsPath.ToString() + "\\Obtarex SWF Converter\\DownLoadSWF");
                 }
 
-                ParamLists.ConvertPath = pszPath1.ToString() + "\\Obtarex SWF Converter\\ConverterSWF\\";
+                ParamLists.ConvertPath = documentsPath.ToString() + "\\Obtarex SWF Converter\\ConverterSWF\\";
 
-                ParamLists.DownLoadFilePath = pszPath1.ToString() + "\\Obtarex SWF Converter\\DownLoadSWF\\";
+                ParamLists.DownLoadFilePath = documentsPath.ToString() + "\\Obtarex SWF Converter\\DownLoadSWF\\";
             }
 
             string errMsgBuffer = string.Empty;

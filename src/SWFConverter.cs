@@ -78,7 +78,7 @@ namespace daltavik.client
         /// to call flashplayer_new again, because resuming no longer works.
         /// </summary>
         public bool IsStop;
-        private bool isShowFullView;
+        private bool isFullViewOff;
         /// <summary>
         /// Unmanaged copy of FLASHPLAYERPARAMS built in CreatNewFlash. NewFlashPley holds the same
         /// pointer, and both are passed to flashplayer_new on every restart.
@@ -105,7 +105,7 @@ namespace daltavik.client
         private ToolStripMenuItem homepageToolStripMenuItem;
         private ToolStripMenuItem updateProductToolStripMenuItem1;
         private ToolStripMenuItem aboutToolStripMenuItem1;
-        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripMenuItem purchaseToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator3;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripSeparator toolStripSeparator2;
@@ -164,9 +164,9 @@ namespace daltavik.client
                 c.MouseDown += this.c_MouseDown;
             }
             fun.SetRangFrm(this);
-            ElementObject tag = new ElementObject();
-            tag.CurrLangStr = "en_us";
-            tag.ActiveFrm = this;
+            ElementObject ele = new ElementObject();
+            ele.CurrLangStr = "en_us";
+            ele.ActiveFrm = this;
             fun.ChangLang(this, "");
             this.FlashPlayer_Panel.BringToFront();
             // Overrides the designer's 7,118 position and 123x156 size with the fixed 584x360
@@ -217,7 +217,7 @@ namespace daltavik.client
             this.updateProductToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.purchaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.registToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -316,7 +316,7 @@ namespace daltavik.client
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.helpToolStripMenuItem,
             this.toolStripSeparator1,
-            this.toolStripMenuItem1,
+            this.purchaseToolStripMenuItem,
             this.registToolStripMenuItem,
             this.toolStripSeparator2,
             this.exitToolStripMenuItem});
@@ -382,12 +382,12 @@ namespace daltavik.client
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(124, 6);
             // 
-            // toolStripMenuItem1
+            // purchaseToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(127, 22);
-            this.toolStripMenuItem1.Text = "Purchase";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.purchaseToolStripMenuItem.Name = "purchaseToolStripMenuItem";
+            this.purchaseToolStripMenuItem.Size = new System.Drawing.Size(127, 22);
+            this.purchaseToolStripMenuItem.Text = "Purchase";
+            this.purchaseToolStripMenuItem.Click += new System.EventHandler(this.purchaseToolStripMenuItem_Click);
             // 
             // registToolStripMenuItem
             // 
@@ -902,12 +902,11 @@ namespace daltavik.client
             NativeMethods.flashplayer_release();
             ParamLists.flashplayerParams = new FLASHPLAYERPARAMS();
             ParamLists.swfInfo = new swfinfo();
-            IntPtr intPtr = new IntPtr(Marshal.SizeOf(typeof(char)));
             // The native header reader takes a UTF-16 path in unmanaged memory. That is why the
             // string is copied to the HGlobal heap.
-            intPtr = Marshal.StringToHGlobalUni(FileName);
-            int chk = NativeMethods.get_swf_info(intPtr, ref ParamLists.swfInfo);
-            Marshal.FreeHGlobal(intPtr);
+            IntPtr pathPtr = Marshal.StringToHGlobalUni(FileName);
+            int chk = NativeMethods.get_swf_info(pathPtr, ref ParamLists.swfInfo);
+            Marshal.FreeHGlobal(pathPtr);
             // A return of 0 means the header was read. Otherwise the labels are cleared, the
             // form stops as after Stop with Play disabled, and no player is started.
             if (chk == 0)
@@ -946,10 +945,10 @@ namespace daltavik.client
                 flashplayerParamsPtr = Marshal.AllocHGlobal(FlashLen);
                 Marshal.StructureToPtr(ParamLists.flashplayerParams, flashplayerParamsPtr, false);
                 this.NewFlashPley = flashplayerParamsPtr;
-                int playbacks = NativeMethods.flashplayer_new(flashplayerParamsPtr);
+                int result = NativeMethods.flashplayer_new(flashplayerParamsPtr);
                 // flashplayer_new returns 0 on success. Only then is the progress bar enabled and
                 // sized to the movie's frame count, so its values are frames, not seconds.
-                if (playbacks != 0)
+                if (result != 0)
                 {
                     MsgBox.Show("Information", "Flash failed to play, try again.", 1);
                 }
@@ -958,7 +957,7 @@ namespace daltavik.client
                     ParamLists.IsFlash = true;
                     this.progressBar.CurrentSecond = 0;
                     this.progressBar.Enabled = true;
-                    this.progressBar.VideoSecond = Convert.ToInt32(ParamLists.swfInfo.FrameCount);
+                    this.progressBar.VideoSecond = ParamLists.swfInfo.FrameCount;
                     this.Progress_Timer.Start();
                 }
             }
@@ -997,8 +996,8 @@ namespace daltavik.client
                 this.Crop_Btn.Enabled = true;
                 this.Next_Btn.Enabled = true;
                 this.Stop_Btn.Enabled = true;
-                int playbacks = NativeMethods.flashplayer_new(flashplayerParamsPtr);
-                if (playbacks != 0)
+                int result = NativeMethods.flashplayer_new(flashplayerParamsPtr);
+                if (result != 0)
                 {
                     MsgBox.Show("Information", "Flash failed to play, try again.", 1);
                 }
@@ -1010,7 +1009,7 @@ namespace daltavik.client
                     this.Pause_Btn.BringToFront();
                     this.Play_Btn.SendToBack();
                     this.progressBar.CurrentSecond = 0;
-                    this.progressBar.VideoSecond = Convert.ToInt32(ParamLists.swfInfo.FrameCount);
+                    this.progressBar.VideoSecond = ParamLists.swfInfo.FrameCount;
                 }
             }
             else
@@ -1252,12 +1251,12 @@ namespace daltavik.client
         {
             if (e.Button.ToString() == "Right")
             {
-                WindowsSendMessage.TAGWINDOWSMESSAGE tagwindowsmessage;
-                tagwindowsmessage.ControlName = null;
-                tagwindowsmessage.ControlType = null;
-                tagwindowsmessage.FormName = this.Text;
-                tagwindowsmessage.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
-                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(tagwindowsmessage));
+                WindowsSendMessage.TAGWINDOWSMESSAGE msg;
+                msg.ControlName = null;
+                msg.ControlType = null;
+                msg.FormName = this.Text;
+                msg.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
+                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(msg));
             }
         }
 
@@ -1326,12 +1325,12 @@ namespace daltavik.client
                 string controlType = sender.GetType().Name;
                 string controlName = string.Empty;
                 Fun.getControlInfo(controlType, sender, out controlName);
-                WindowsSendMessage.TAGWINDOWSMESSAGE tagwindowsmessage;
-                tagwindowsmessage.ControlName = controlName;
-                tagwindowsmessage.ControlType = controlType;
-                tagwindowsmessage.FormName = this.Text;
-                tagwindowsmessage.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
-                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(tagwindowsmessage));
+                WindowsSendMessage.TAGWINDOWSMESSAGE msg;
+                msg.ControlName = controlName;
+                msg.ControlType = controlType;
+                msg.FormName = this.Text;
+                msg.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
+                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(msg));
             }
         }
 
@@ -1341,8 +1340,7 @@ namespace daltavik.client
         /// </summary>
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {
-            int Msg = (int)m.Msg;
-            switch (Msg)
+            switch (m.Msg)
             {
                 // When wParam is 1 the form is made fully transparent. Any other value starts
                 // Scoll_timer, whose first tick sets opacity to 1. This is how the form becomes
@@ -1393,9 +1391,9 @@ namespace daltavik.client
                         //WClientApp中使用到的语言控件重新加载语言，用到此消息
                         Fun fun = new Fun();
                         fun.SetRangFrm(this);
-                        ElementObject tag = new ElementObject();
-                        tag.CurrLangStr = "en_us";
-                        tag.ActiveFrm = this;
+                        ElementObject ele = new ElementObject();
+                        ele.CurrLangStr = "en_us";
+                        ele.ActiveFrm = this;
                         fun.ChangLang(this, "");
                     }
                     break;
@@ -1543,13 +1541,13 @@ namespace daltavik.client
         /// </summary>
         private void registToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Regist obj = new Regist();
-            obj.objFrequency = this;
-            obj.ShowDialog();
+            Regist regist = new Regist();
+            regist.objFrequency = this;
+            regist.ShowDialog();
             if (ParamLists.VersionType.Equals("Std"))
             {
                 this.registToolStripMenuItem.Visible = ParamLists.IsRegist == 0 ? false : true;
-                this.toolStripMenuItem1.Visible = ParamLists.IsRegist == 0 ? false : true;
+                this.purchaseToolStripMenuItem.Visible = ParamLists.IsRegist == 0 ? false : true;
                 this.toolStripSeparator1.Visible = ParamLists.IsRegist == 0 ? false : true;
                 this.Buy_IB.Visible = ParamLists.IsRegist == 0 ? false : true;
                 this.Regeist_IB.Visible = ParamLists.IsRegist == 0 ? false : true;
@@ -1557,13 +1555,13 @@ namespace daltavik.client
         }
         private void Regeist_IB_Click(object sender, EventArgs e)
         {
-            Regist obj = new Regist();
-            obj.objFrequency = this;
-            obj.ShowDialog();
+            Regist regist = new Regist();
+            regist.objFrequency = this;
+            regist.ShowDialog();
             if (ParamLists.VersionType.Equals("Std"))
             {
                 this.registToolStripMenuItem.Visible = ParamLists.IsRegist == 0 ? false : true;
-                this.toolStripMenuItem1.Visible = ParamLists.IsRegist == 0 ? false : true;
+                this.purchaseToolStripMenuItem.Visible = ParamLists.IsRegist == 0 ? false : true;
                 this.toolStripSeparator1.Visible = ParamLists.IsRegist == 0 ? false : true;
                 this.Buy_IB.Visible = ParamLists.IsRegist == 0 ? false : true;
                 this.Regeist_IB.Visible = ParamLists.IsRegist == 0 ? false : true;
@@ -1593,7 +1591,7 @@ namespace daltavik.client
                 es.IsChange = true;
                 es.ActiveFrm = this;
                 es.SetConSkinProChange(CheckFullView_Btn);
-                isShowFullView = false;
+                isFullViewOff = false;
             }
             else
             {
@@ -1602,9 +1600,9 @@ namespace daltavik.client
                 es.IsChange = true;
                 es.ActiveFrm = this;
                 es.SetConSkinProChange(CheckFullView_Btn);
-                isShowFullView = true;
+                isFullViewOff = true;
             }
-            if (isShowFullView)
+            if (isFullViewOff)
                 NativeMethods.flashplayer_set_fullview(0);
             else
                 NativeMethods.flashplayer_set_fullview(1);
@@ -1621,7 +1619,7 @@ namespace daltavik.client
             if (ParamLists.VersionType.Equals("Std"))
             {
                 this.registToolStripMenuItem.Visible = ParamLists.IsRegist == 0 ? false : true;
-                this.toolStripMenuItem1.Visible = ParamLists.IsRegist == 0 ? false : true;
+                this.purchaseToolStripMenuItem.Visible = ParamLists.IsRegist == 0 ? false : true;
                 this.toolStripSeparator1.Visible = ParamLists.IsRegist == 0 ? false : true;
                 this.Buy_IB.Visible = ParamLists.IsRegist == 0 ? false : true;
                 this.Regeist_IB.Visible = ParamLists.IsRegist == 0 ? false : true;
@@ -1645,8 +1643,8 @@ namespace daltavik.client
                 // the new one draws into the panel.
                 NativeMethods.flashplayer_release();
 
-                int playbacks = NativeMethods.flashplayer_new(NewFlashPley);
-                if (playbacks != 0)
+                int result = NativeMethods.flashplayer_new(NewFlashPley);
+                if (result != 0)
                 {
                     MsgBox.Show("Information", "Flash failed to play, try again.", 1);
                 }
@@ -1707,13 +1705,12 @@ namespace daltavik.client
         {
             // Starts the updater expected in the application folder and passes the release page as
             // its argument through ShellExecute.
-            string sUpdIfsExePath = Application.StartupPath + @"\daltavik.Update.exe";
-            APIWin32.ShellExecute(this.Handle, "open", sUpdIfsExePath, "http://www.obtarex.example/release/swf-converter.html", "nil", APIWin32.SW_NORMAL);
+            APIWin32.ShellExecute(this.Handle, "open", Application.StartupPath + @"\daltavik.Update.exe", "http://www.obtarex.example/release/swf-converter.html", "nil", APIWin32.SW_NORMAL);
         }
 
 
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void purchaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The purchase address comes from BuyInfo.getBuyNowUrl, and Buy_IB_Click opens the
             // same address.
@@ -1742,16 +1739,14 @@ namespace daltavik.client
         private void Progress_Timer_Tick(object sender, EventArgs e)
         {
             FlashStatus flashStatus = new FlashStatus();
-            int FlashStatusLen = Marshal.SizeOf(typeof(FlashStatus));
-            IntPtr pStatus = Marshal.AllocHGlobal(FlashStatusLen);
+            IntPtr pStatus = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(FlashStatus)));
             IntPtr pStatusBlock = pStatus;
             Marshal.StructureToPtr(flashStatus, pStatus, true);
             int chk = NativeMethods.flashplayer_get_status(ref pStatus);
             if (chk == 0 && pStatus != IntPtr.Zero)
             {
-                FlashStatus flashStatusA = new FlashStatus();
-                flashStatusA = (FlashStatus)Marshal.PtrToStructure(pStatus, typeof(FlashStatus));
-                this.progressBar.CurrentSecond = flashStatusA.lFrameNum;
+                FlashStatus status = (FlashStatus)Marshal.PtrToStructure(pStatus, typeof(FlashStatus));
+                this.progressBar.CurrentSecond = status.lFrameNum;
             }
             Marshal.FreeHGlobal(pStatusBlock);
         }

@@ -36,7 +36,7 @@ public class MenuTests
             new[] { "supportToolStripMenuItem1_Click", "Iexplore.exe http://www.obtarex.example/support/#from=swfconverter" },
             new[] { "homepageToolStripMenuItem_Click", "Iexplore.exe http://www.obtarex.example/swf-converter.html#from=swfconverter" },
             new[] { "updateProductToolStripMenuItem1_Click", "daltavik.Update.exe http://www.obtarex.example/release/swf-converter.html" },
-            new[] { "toolStripMenuItem1_Click", "Iexplore.exe http://www.obtarex.example/buy/swf-converter.html#from=swfconverter" },
+            new[] { "purchaseToolStripMenuItem_Click", "Iexplore.exe http://www.obtarex.example/buy/swf-converter.html#from=swfconverter" },
             new[] { "Buy_IB_Click", "Iexplore.exe http://www.obtarex.example/buy/swf-converter.html#from=swfconverter" },
         };
         SWFConverter main = Ui.Invoke(() => new SWFConverter());
