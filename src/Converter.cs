@@ -63,7 +63,6 @@ namespace daltavik.client
             MinimumSize = new Size(548, 425);
             Width = 548;
             Height = 425;
-            Fun objFun = new Fun();
             ElementObject objEle = new ElementObject();
             objEle.CurrLangStr = "en_us";
             objEle.ActiveFrm = this;
@@ -81,13 +80,13 @@ namespace daltavik.client
             {
                 // VideoResolution must be "WxH" with integer parts here. Unlike in ConvertParam,
                 // nothing checks for the "x" first, and nothing catches a bad value.
-                string[] strReturn = ParamLists.VideoResolution.Split('x');
+                string[] resolution = ParamLists.VideoResolution.Split('x');
                 // This scales the window so the player panel, which is 546x307 inside the 548x425
                 // default window, comes out near the chosen resolution. Integer division
                 // truncates: 640x480 gives 640*548/546 = 642 and 480*425/307 = 664. MinimumSize
                 // and MaximumSize are already set, so results outside them are clamped.
-                Width = (Convert.ToInt32(strReturn[0]) * 548 / 546);
-                Height = (Convert.ToInt32(strReturn[1]) * 425 / 307);
+                Width = (Convert.ToInt32(resolution[0]) * 548 / 546);
+                Height = (Convert.ToInt32(resolution[1]) * 425 / 307);
             }
             // pictureBox1 is moved into the panel and centered. Converter_ClientSizeChanged
             // re-centers it on each resize.
@@ -254,12 +253,12 @@ namespace daltavik.client
                 // On this message the skin and the language are reapplied to the whole form.
                 case 1544:
                     //根据传过来的参数改变皮肤
-                    Fun f = new Fun();
-                    f.SetRangFrm(this);
-                    ElementObject ef = new ElementObject();
-                    ef.CurrLangStr = "en_us";
-                    ef.ActiveFrm = this;
-                    f.ChangLang(this, "");
+                    Fun fun = new Fun();
+                    fun.SetRangFrm(this);
+                    ElementObject objEle = new ElementObject();
+                    objEle.CurrLangStr = "en_us";
+                    objEle.ActiveFrm = this;
+                    fun.ChangLang(this, "");
                     break;
                 // wParam 0 brings the form back through timerOpacity, and 1 makes it fully
                 // transparent. Other values do nothing. This message never reaches base.WndProc.
@@ -316,40 +315,39 @@ namespace daltavik.client
             Point vPoint = new Point(Win32.LOWORD(lParam), Win32.HIWORD(lParam));
             vPoint = PointToClient(vPoint); //转换屏幕坐标为客户区坐标
             // Corners are tested before edges, so each 8-pixel square in a corner gives a diagonal
-            // resize. A result of 2 reports the caption, so dragging anywhere else inside the form
-            // moves it.
+            // resize. A Caption result lets a drag anywhere else inside the form move it.
             if (_IsResize)
             {
                 if (vPoint.X <= 8)
                 {
                     if (vPoint.Y <= 8)
-                        m.Result = (IntPtr)13; //左上角
+                        m.Result = new IntPtr((int)Win32.HitTest.TopLeft); //左上角
                     else if (vPoint.Y >= Height - 8 || vPoint.Y > Height - 5)
-                        m.Result = (IntPtr)16; //左下角
+                        m.Result = new IntPtr((int)Win32.HitTest.BottomLeft); //左下角
                     else
-                        m.Result = (IntPtr)10; //左边框
+                        m.Result = new IntPtr((int)Win32.HitTest.Left); //左边框
                 }
                 else if (vPoint.X >= Width - 8)
                 {
                     if (vPoint.Y <= 8)
-                        m.Result = (IntPtr)14; //右上角
+                        m.Result = new IntPtr((int)Win32.HitTest.TopRight); //右上角
                     else if (vPoint.Y >= Height - 8)
-                        m.Result = (IntPtr)17; //右下角
+                        m.Result = new IntPtr((int)Win32.HitTest.BottomRight); //右下角
                     else
-                        m.Result = (IntPtr)11; //右边框
+                        m.Result = new IntPtr((int)Win32.HitTest.Right); //右边框
                 }
                 else if (vPoint.Y <= 8)
                 {
-                    m.Result = (IntPtr)12; //上边框
+                    m.Result = new IntPtr((int)Win32.HitTest.Top); //上边框
                 }
                 else if (vPoint.Y >= Height - 8)
-                    m.Result = (IntPtr)15; //下边框
+                    m.Result = new IntPtr((int)Win32.HitTest.Bottom); //下边框
                 else
-                    m.Result = (IntPtr)2;
+                    m.Result = new IntPtr((int)Win32.HitTest.Caption);
             }
             else
             {
-                m.Result = (IntPtr)2;
+                m.Result = new IntPtr((int)Win32.HitTest.Caption);
             }
 
         }
@@ -402,7 +400,7 @@ namespace daltavik.client
                 lblMsg.Visible = true;
                 PlayBtn.Visible = false;
                 PauseBtn.Visible = true;
-                progressBar.VideoSecond = Convert.ToInt32(ParamLists.swfInfo.FrameCount);
+                progressBar.VideoSecond = ParamLists.swfInfo.FrameCount;
                 Progress_Timer.Start();
             }
             catch (Exception ex)
@@ -470,8 +468,7 @@ namespace daltavik.client
             int result = XSwfPlayerforWin.NativeMethods.flashplayer_get_status(ref p);
             if (result == 0 && p != IntPtr.Zero)
             {
-                XSwfPlayerforWin.FlashStatus st = new XSwfPlayerforWin.FlashStatus();
-                st = (XSwfPlayerforWin.FlashStatus)Marshal.PtrToStructure(p, typeof(XSwfPlayerforWin.FlashStatus));
+                XSwfPlayerforWin.FlashStatus st = (XSwfPlayerforWin.FlashStatus)Marshal.PtrToStructure(p, typeof(XSwfPlayerforWin.FlashStatus));
                 // Both values on the bar are frame counts: lFrameNum here and FrameCount for
                 // VideoSecond, despite the property names.
                 progressBar.CurrentSecond = st.lFrameNum;
@@ -589,27 +586,27 @@ namespace daltavik.client
             g.DrawImage(topLeftImage, 0, 0, topLeftImage.Width, topLeftImage.Height);
             int x = this.Width - topRightImage.Width;
             g.DrawImage(topRightImage, x, 0, topRightImage.Width, topRightImage.Height);
-            TextureBrush b1 = new TextureBrush(topImage);
+            TextureBrush topBrush = new TextureBrush(topImage);
             Rectangle topRect = new Rectangle(topLeftImage.Width, 0, this.Width - topRightImage.Width - topLeftImage.Width, topImage.Height);
             Bitmap topBitmap = new Bitmap(topRect.Width, topRect.Height);
             System.Drawing.Graphics topG = System.Drawing.Graphics.FromImage(topBitmap);
-            topG.FillRectangle(b1, new Rectangle(0, 0, topBitmap.Width, topBitmap.Height));
+            topG.FillRectangle(topBrush, new Rectangle(0, 0, topBitmap.Width, topBitmap.Height));
             g.DrawImage(topBitmap, topRect, new Rectangle(0, 0, topBitmap.Width, topBitmap.Height), GraphicsUnit.Pixel);
             topG.Dispose();
             topBitmap.Dispose();
-            b1.Dispose();
+            topBrush.Dispose();
 
             g.DrawImage(bottomLeftImage, 0, this.Height - bottomLeftImage.Height, bottomLeftImage.Width, bottomLeftImage.Height);
             g.DrawImage(bottomRightImage, this.Width - bottomRightImage.Width, this.Height - bottomRightImage.Height, bottomRightImage.Width, bottomRightImage.Height);
-            TextureBrush b2 = new TextureBrush(bottomImage);
+            TextureBrush bottomBrush = new TextureBrush(bottomImage);
             Rectangle bottomRect = new Rectangle(bottomLeftImage.Width, this.Height - bottomImage.Height, this.Width - bottomRightImage.Width - bottomLeftImage.Width, bottomImage.Height);
             Bitmap bottomBitmap = new Bitmap(bottomRect.Width, bottomRect.Height);
             System.Drawing.Graphics bottomG = System.Drawing.Graphics.FromImage(bottomBitmap);
-            bottomG.FillRectangle(b2, new Rectangle(0, 0, bottomBitmap.Width, bottomBitmap.Height));
+            bottomG.FillRectangle(bottomBrush, new Rectangle(0, 0, bottomBitmap.Width, bottomBitmap.Height));
             g.DrawImage(bottomBitmap, bottomRect, new Rectangle(0, 0, bottomBitmap.Width, bottomBitmap.Height), GraphicsUnit.Pixel);
             bottomG.Dispose();
             bottomBitmap.Dispose();
-            b2.Dispose();
+            bottomBrush.Dispose();
             foreach (Image image in new[] { topLeftImage, topRightImage, topImage, bottomLeftImage, bottomRightImage, bottomImage, leftImage, rightImage })
                 image.Dispose();
 
@@ -624,7 +621,7 @@ namespace daltavik.client
             {
                 XSwfPlayerforWin.NativeMethods.flashplayer_resume();
                 pictureBox1.Visible = false;
-                progressBar.VideoSecond = Convert.ToInt32(ParamLists.swfInfo.FrameCount);
+                progressBar.VideoSecond = ParamLists.swfInfo.FrameCount;
                 Progress_Timer.Start();
             }
             else
@@ -654,11 +651,11 @@ namespace daltavik.client
         {
             try
             {
-                string homepath;
+                string outputFolder;
                 if (ParamLists.isPicture == false)
                 {
                     // cbSize is set to the marshalled size of the struct in both branches.
-                    FlashConvert.cbSize = Convert.ToInt32(Marshal.SizeOf(typeof(XSwfConvert.SwfConvertOpts)));
+                    FlashConvert.cbSize = Marshal.SizeOf(typeof(XSwfConvert.SwfConvertOpts));
                     FlashConvert.device = ParamLists.device;
                     FlashConvert.acodec = ParamLists.AudioEncoder;
                     FlashConvert.audio_bitrate = Convert.ToInt32(ParamLists.AudioBitRate);
@@ -667,10 +664,10 @@ namespace daltavik.client
                     FlashConvert.audio_sample_bits = 16;
                     FlashConvert.format = ParamLists.Format;
                     FlashConvert.audio_source = ParamLists.audio_source;
-                    homepath = ParamLists.ConvertPath + "\\Video\\";
-                    if (!Directory.Exists(homepath))
-                        Directory.CreateDirectory(homepath);
-                    FlashConvert.outfile = homepath + ParamLists.FlashName + "_" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + "." + ParamLists.ExtName;
+                    outputFolder = ParamLists.ConvertPath + "\\Video\\";
+                    if (!Directory.Exists(outputFolder))
+                        Directory.CreateDirectory(outputFolder);
+                    FlashConvert.outfile = outputFolder + ParamLists.FlashName + "_" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + "." + ParamLists.ExtName;
                     // With videodisable set, only the audio fields are filled and video_disable is
                     // set to 1.
                     if (ParamLists.videodisable == 0)
@@ -681,9 +678,9 @@ namespace daltavik.client
                         {
                             FlashConvert.aspect_height = 1;
                             FlashConvert.aspect_width = 1;
-                            string[] strReturn = ParamLists.VideoResolution.Split('x');
-                            FlashConvert.width = Convert.ToInt32(strReturn[0]);
-                            FlashConvert.height = Convert.ToInt32(strReturn[1]);
+                            string[] resolution = ParamLists.VideoResolution.Split('x');
+                            FlashConvert.width = Convert.ToInt32(resolution[0]);
+                            FlashConvert.height = Convert.ToInt32(resolution[1]);
                         }
                         // Rates are passed as frame_den / frame_num. The NTSC-style entries use
                         // 1001 as the divisor: 30000 / 1001 ≈ 29.97, 24000 / 1001 ≈ 23.976 and
@@ -722,7 +719,7 @@ namespace daltavik.client
                 }
                 else
                 {
-                    FlashConvert.cbSize = Convert.ToInt32(Marshal.SizeOf(typeof(XSwfConvert.SwfConvertOpts)));
+                    FlashConvert.cbSize = Marshal.SizeOf(typeof(XSwfConvert.SwfConvertOpts));
                     FlashConvert.frame_den = Convert.ToInt32(ParamLists.PicFrameRate);
                     FlashConvert.frame_num = 1001;
                     FlashConvert.vcodec = ParamLists.PicFormat;
@@ -732,10 +729,10 @@ namespace daltavik.client
                     if (ParamLists.PicFormat.Equals("gif"))
                     {
                         FlashConvert.format = "gif";
-                        homepath = ParamLists.ConvertPath + "\\image\\Gif\\";
-                        if (!Directory.Exists(homepath))
-                            Directory.CreateDirectory(homepath);
-                        FlashConvert.outfile = homepath + Path.GetFileNameWithoutExtension(ParamLists.FlashFileName) + "_" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + "." + ParamLists.PicFormat;
+                        outputFolder = ParamLists.ConvertPath + "\\image\\Gif\\";
+                        if (!Directory.Exists(outputFolder))
+                            Directory.CreateDirectory(outputFolder);
+                        FlashConvert.outfile = outputFolder + Path.GetFileNameWithoutExtension(ParamLists.FlashFileName) + "_" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + "." + ParamLists.PicFormat;
                     }
                     else
                     {
@@ -743,10 +740,10 @@ namespace daltavik.client
                         // files image001, image002 and so on, while a GIF is a single file in the
                         // shared Gif folder.
                         FlashConvert.format = "image2";
-                        homepath = ParamLists.ConvertPath + "\\image\\" + Path.GetFileNameWithoutExtension(ParamLists.FlashFileName) + "_" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + "";
-                        if (!Directory.Exists(homepath))
-                            Directory.CreateDirectory(homepath);
-                        FlashConvert.outfile = homepath + "\\image%03d." + ParamLists.PicFormat;
+                        outputFolder = ParamLists.ConvertPath + "\\image\\" + Path.GetFileNameWithoutExtension(ParamLists.FlashFileName) + "_" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss");
+                        if (!Directory.Exists(outputFolder))
+                            Directory.CreateDirectory(outputFolder);
+                        FlashConvert.outfile = outputFolder + "\\image%03d." + ParamLists.PicFormat;
                     }
                 }
                 // The player is parented to FlashPlayer_Panel's handle. The params are copied into
