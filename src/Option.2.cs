@@ -85,17 +85,17 @@ namespace daltavik.client
             try
             {
                 string strFilePath = Application.StartupPath + "\\skins\\default\\ProfileIcons.xml";
-                string strSkinName = string.Empty;
+                string imageName = string.Empty;
 
                 // Both dictionaries come from the same XML file. Keys are group ids (or
                 // groupId_device_extName for list icons), and values are rectangles inside
                 // BigImage.
-                dicImageIcon = ImageHelper.getImageScopeFromXML(strFilePath, out strSkinName, "ProfileCategoryIcons");
-                dicImageIconList = ImageHelper.getImageScopeFromXML(strFilePath, out strSkinName, "ProfileListIcons");
+                dicImageIcon = ImageHelper.getImageScopeFromXML(strFilePath, out imageName, "ProfileCategoryIcons");
+                dicImageIconList = ImageHelper.getImageScopeFromXML(strFilePath, out imageName, "ProfileListIcons");
 
                 // The sprite sheet named by the skin XML; all menu icons are cut from this bitmap
                 // using the rectangles read above.
-                BigImage = (Bitmap)Image.FromFile("" + Application.StartupPath + "\\Skins\\Default\\" + strSkinName + "");
+                BigImage = (Bitmap)Image.FromFile(Application.StartupPath + "\\Skins\\Default\\" + imageName);
             }
             catch (Exception ex)
             {
@@ -242,16 +242,16 @@ namespace daltavik.client
                     //将结构体GroupProfile中的profile数组转换到List中
                     lProfile = UtilityHelper.MarshalPtrToStructArray<UtilityHelper.tagProfile>(groupProfile.profile, groupProfile.profileNum);
 
-                    List<UtilityHelper.tagProfile> list = new List<UtilityHelper.tagProfile>();
+                    List<UtilityHelper.tagProfile> groupProfiles = new List<UtilityHelper.tagProfile>();
                     List<int> listId = new List<int>();
 
                     //遍历保存所以的groupid
                     UtilityHelper.tagProfile prifile;
-                    // Collects each distinct groupId once, in order of first appearance; the list
+                    // Collects each distinct groupId once, in order of first appearance; the groupProfiles
                     // is sorted afterwards.
                     for (int i = 0; i < lProfile.Count; i++)
                     {
-                        prifile = (UtilityHelper.tagProfile)lProfile[i];
+                        prifile = lProfile[i];
                         if (listId.Count == 0)
                         {
                             listId.Add(prifile.groupId);
@@ -277,45 +277,45 @@ namespace daltavik.client
                     {
                         for (int i = 0; i < lProfile.Count; i++)
                         {
-                            prifile = (UtilityHelper.tagProfile)lProfile[i];
+                            prifile = lProfile[i];
                             if (listId[j] == prifile.groupId)
                             {
-                                list.Add(prifile);
+                                groupProfiles.Add(prifile);
                             }
                         }
                         listId.Remove(listId[j]);
                         count = listId.Count;
-                        CreateRadApplicationMenuItem(list);
+                        CreateRadApplicationMenuItem(groupProfiles);
 
-                        list.Clear();
+                        groupProfiles.Clear();
                     }
 
 
                     //产生一个图片配置profile
-                    ToolStripMenuItem image = new ToolStripMenuItem();
-                    image.Image = global::daltavik.client.Properties.Resources._1image;
-                    image.Name = "Picture";
-                    image.Text = "Picture";
+                    ToolStripMenuItem pictureItem = new ToolStripMenuItem();
+                    pictureItem.Image = global::daltavik.client.Properties.Resources._1image;
+                    pictureItem.Name = "Picture";
+                    pictureItem.Text = "Picture";
                     // This Tag becomes gID when the picture entry is chosen, and it is saved to
                     // the INI. It must differ from every profile groupId, because restoring
                     // compares the saved gID with the Tag of every top-level item.
-                    image.Tag = 21;
-                    image.Overflow = ToolStripItemOverflow.Always;
-                    image.Click += new EventHandler(PicToolStripMenuItem_Click);
-                    contextMenuStrip_Profile.Items.AddRange(new ToolStripItem[] { image });
+                    pictureItem.Tag = 21;
+                    pictureItem.Overflow = ToolStripItemOverflow.Always;
+                    pictureItem.Click += new EventHandler(PicToolStripMenuItem_Click);
+                    contextMenuStrip_Profile.Items.AddRange(new ToolStripItem[] { pictureItem });
                 }
                 else
                 {
                     // A non-zero parser result only shows the profile folder path. The menu then
                     // holds no entries, and SelectProfile_Btn_MouseDown returns early for an empty
                     // menu.
-                    MsgBox.Show("Information", "" + Application.StartupPath + "\\profile", 1);
+                    MsgBox.Show("Information", Application.StartupPath + "\\profile", 1);
                 }
 
             }
             catch (Exception ex)
             {
-                MessageBox.Show("错误:" + ex.ToString() + "");
+                MessageBox.Show("错误:" + ex.ToString());
             }
             finally
             {
@@ -345,12 +345,11 @@ namespace daltavik.client
             radMenuItem.AccessibleDescription = Marshal.PtrToStringAnsi(listProfile[0].groupName[0]);
 
             radMenuItem.AccessibleName = Marshal.PtrToStringAnsi(listProfile[0].groupName[0]);
-            string strScopeName = listProfile[0].groupId + "";
             // Every groupId must have an entry in ProfileCategoryIcons; otherwise the dictionary
             // indexer throws KeyNotFoundException.
-            Rectangle rtScope1 = dicImageIcon["" + strScopeName + ""];
+            Rectangle groupIconRect = dicImageIcon[listProfile[0].groupId + ""];
 
-            radMenuItem.Image = ImageHelper.getImageFromImageFile(BigImage, rtScope1.X, rtScope1.Y, rtScope1.Width, rtScope1.Height);
+            radMenuItem.Image = ImageHelper.getImageFromImageFile(BigImage, groupIconRect.X, groupIconRect.Y, groupIconRect.Width, groupIconRect.Height);
 
             radMenuItem.Name = "NewRadMenuItem_0";
             radMenuItem.Text = Marshal.PtrToStringAnsi(listProfile[0].groupName[0]);
@@ -361,7 +360,7 @@ namespace daltavik.client
             radMenuItem.Tag = listProfile[0].groupId;
             //遍历List<tagProfile>产生二级菜单Item
             string strKey = null;
-            Rectangle rtScope = new Rectangle();
+            Rectangle itemIconRect = new Rectangle();
             for (int i = 0; i < listProfile.Count; i++)
             {
                 ToolStripMenuItem childMenuItem = new ToolStripMenuItem();
@@ -382,17 +381,17 @@ namespace daltavik.client
                 // The icon key is "groupId_device_extName". When the skin XML has no such entry,
                 // the group's own key is used, so every groupId needs an entry in ProfileListIcons
                 // or the indexer throws KeyNotFoundException.
-                strKey = listProfile[i].groupId + "_" + listProfile[i].device + "_" + listProfile[i].extName + "";//配置文件组ID_进制标示
+                strKey = listProfile[i].groupId + "_" + listProfile[i].device + "_" + listProfile[i].extName;//配置文件组ID_进制标示
                 if (dicImageIconList.ContainsKey(strKey))
                 {
-                    rtScope = dicImageIconList["" + strKey + ""];
+                    itemIconRect = dicImageIconList[strKey];
                 }
                 else
                 {
-                    rtScope = dicImageIconList["" + listProfile[i].groupId + ""];
+                    itemIconRect = dicImageIconList[listProfile[i].groupId + ""];
                 }
-                childMenuItem.Image = ImageHelper.getImageFromImageFile(BigImage, rtScope.X, rtScope.Y, rtScope.Width, rtScope.Height);
-                childMenuItem.Name = "RightNewToolStripMenuItem_" + (i + 1) + "";
+                childMenuItem.Image = ImageHelper.getImageFromImageFile(BigImage, itemIconRect.X, itemIconRect.Y, itemIconRect.Width, itemIconRect.Height);
+                childMenuItem.Name = "RightNewToolStripMenuItem_" + (i + 1);
                 childMenuItem.ToolTipText = Marshal.PtrToStringAnsi(listProfile[i].desc[0]);
                 childMenuItem.Click += new EventHandler(RightNewRadMenuItem_Click);
                 radMenuItem.DropDownItems.AddRange(new ToolStripItem[] { childMenuItem });
@@ -464,17 +463,17 @@ namespace daltavik.client
             string profileName = ProfileMsg_Lable.Text;
             for (int i = 0; i < lProfile.Count; i++)
             {
-                UtilityHelper.tagProfile profile = (UtilityHelper.tagProfile)lProfile[i];
+                UtilityHelper.tagProfile profile = lProfile[i];
                 // The profile is found by display name, so two profiles with the same name would
                 // both be bound, and the later one wins.
-                if (Convert.ToString(Marshal.PtrToStringAnsi(profile.displayName[0])).Equals(profileName))
+                if (Marshal.PtrToStringAnsi(profile.displayName[0]).Equals(profileName))
                 {
 
                     List<UtilityHelper.tagConfigItem> listConfigItem = UtilityHelper.MarshalPtrToStructArray<UtilityHelper.tagConfigItem>(profile.configItems, profile.configItemsNum);
 
                     for (int j = 0; j < listConfigItem.Count; j++)
                     {
-                        UtilityHelper.tagConfigItem configItem = (UtilityHelper.tagConfigItem)listConfigItem[j];
+                        UtilityHelper.tagConfigItem configItem = listConfigItem[j];
 
                         List<UtilityHelper.ListItem> listItems = UtilityHelper.MarshalPtrToStructArray<UtilityHelper.ListItem>(configItem.listItems, configItem.listItemNum);
 
@@ -487,24 +486,24 @@ namespace daltavik.client
                         for (int n = 0; n < listItems.Count; n++)
                         {
 
-                            UtilityHelper.ListItem listItemItem = (UtilityHelper.ListItem)listItems[n];
-                            string str = Convert.ToString(Marshal.PtrToStringAnsi(listItemItem.m_strName[0]));
+                            UtilityHelper.ListItem listItemItem = listItems[n];
+                            string itemName = Marshal.PtrToStringAnsi(listItemItem.m_strName[0]);
                             string val = listItemItem.m_strValue.ToString();
                             // Rows with an empty name or value are dropped. Names and values made
                             // only of whitespace pass this check and are replaced below by "0
                             // kbps" and "0".
-                            if (!String.IsNullOrEmpty(str) && !String.IsNullOrEmpty(val))
+                            if (!String.IsNullOrEmpty(itemName) && !String.IsNullOrEmpty(val))
                             {
                                 // The keep-original entry is shown with the SWF's own rate, so a
                                 // 24 fps movie gives the key "24 fps". A value of 原始帧率 is replaced
                                 // the same way, giving "24".
-                                if (Convert.ToString(Marshal.PtrToStringAnsi(listItemItem.m_strName[0])).Equals("Keep original frame rate"))
+                                if (Marshal.PtrToStringAnsi(listItemItem.m_strName[0]).Equals("Keep original frame rate"))
                                 {
-                                    str = ParamLists.swfInfo.FrameRate.ToString() + " fps";
+                                    itemName = ParamLists.swfInfo.FrameRate.ToString() + " fps";
                                 }
-                                if (String.IsNullOrEmpty(Convert.ToString(Marshal.PtrToStringAnsi(listItemItem.m_strName[0])).Trim()))
+                                if (String.IsNullOrEmpty(Marshal.PtrToStringAnsi(listItemItem.m_strName[0]).Trim()))
                                 {
-                                    str = "0 kbps";
+                                    itemName = "0 kbps";
                                 }
                                 if (listItemItem.m_strValue.ToString().Equals("原始帧率"))
                                 {
@@ -516,7 +515,7 @@ namespace daltavik.client
                                 }
                                 dr = dt.NewRow();
                                 dr.BeginEdit();
-                                dr["Key"] = str;
+                                dr["Key"] = itemName;
                                 dr["Value"] = val;
                                 dr.EndEdit();
                                 dt.Rows.Add(dr);
@@ -536,7 +535,7 @@ namespace daltavik.client
                                 {
                                     // readyOnly 0 means the user may edit the setting; any other
                                     // value disables the combo.
-                                    bindControlList(profileName, "s", dt, configItem.defaultListIndex, configItem.readyOnly == 0 ? true : false);
+                                    bindControlList(profileName, "s", dt, configItem.defaultListIndex, configItem.readyOnly == 0);
                                 }
                                 else
                                 {
@@ -549,7 +548,7 @@ namespace daltavik.client
                             case "r":
                                 if ((dt.Rows.Count != 0))
                                 {
-                                    bindControlList(profileName, "r", dt, configItem.defaultListIndex, configItem.readyOnly == 0 ? true : false);
+                                    bindControlList(profileName, "r", dt, configItem.defaultListIndex, configItem.readyOnly == 0);
                                 }
                                 else
                                 {
@@ -562,7 +561,7 @@ namespace daltavik.client
                             case "vcodec":
                                 if ((dt.Rows.Count != 0))
                                 {
-                                    bindControlList(profileName, "vcodec", dt, configItem.defaultListIndex, configItem.readyOnly == 0 ? true : false);
+                                    bindControlList(profileName, "vcodec", dt, configItem.defaultListIndex, configItem.readyOnly == 0);
                                 }
                                 else
                                 {
@@ -575,7 +574,7 @@ namespace daltavik.client
                             case "b":
                                 if ((dt.Rows.Count != 0))
                                 {
-                                    bindControlList(profileName, "b", dt, configItem.defaultListIndex, configItem.readyOnly == 0 ? true : false);
+                                    bindControlList(profileName, "b", dt, configItem.defaultListIndex, configItem.readyOnly == 0);
                                 }
                                 else
                                 {
@@ -586,19 +585,19 @@ namespace daltavik.client
                                 break;
                             //音频采样频率
                             case "ar":
-                                bindControlList(profileName, "ar", dt, configItem.defaultListIndex, configItem.readyOnly == 0 ? true : false);
+                                bindControlList(profileName, "ar", dt, configItem.defaultListIndex, configItem.readyOnly == 0);
                                 break;
                             //音频声道
                             case "ac":
-                                bindControlList(profileName, "ac", dt, configItem.defaultListIndex, configItem.readyOnly == 0 ? true : false);
+                                bindControlList(profileName, "ac", dt, configItem.defaultListIndex, configItem.readyOnly == 0);
                                 break;
                             //音频编码器
                             case "acodec":
-                                bindControlList(profileName, "acodec", dt, configItem.defaultListIndex, configItem.readyOnly == 0 ? true : false);
+                                bindControlList(profileName, "acodec", dt, configItem.defaultListIndex, configItem.readyOnly == 0);
                                 break;
                             //音频码率
                             case "ab":
-                                bindControlList(profileName, "ab", dt, configItem.defaultListIndex, configItem.readyOnly == 0 ? true : false);
+                                bindControlList(profileName, "ab", dt, configItem.defaultListIndex, configItem.readyOnly == 0);
                                 break;
                             default:
                                 break;
@@ -964,11 +963,11 @@ namespace daltavik.client
             // objFrequency. ShowDialog blocks here until the Converter closes.
             this.Hide();
             this.Opacity = 0;
-            Converter objOption = new Converter();
-            objOption.objOption = this;
-            objOption.objFrequency = objFrequency;
-            objOption.ShowDialog();
-            objOption.Dispose();
+            Converter aConverter = new Converter();
+            aConverter.objOption = this;
+            aConverter.objFrequency = objFrequency;
+            aConverter.ShowDialog();
+            aConverter.Dispose();
             
         }
 
@@ -1027,7 +1026,7 @@ namespace daltavik.client
 
 
             //消息返回值   
-            int result;
+            int sizeType;
 
             switch (m.Msg)
             {
@@ -1067,8 +1066,8 @@ namespace daltavik.client
                 case WM_SIZE:
                     // SIZE_RESTORED starts timerOpacity, which makes the form visible again on its
                     // first tick. Minimizing sets Opacity to 0 at once.
-                    result = m.WParam.ToInt32();
-                    switch (result)
+                    sizeType = m.WParam.ToInt32();
+                    switch (sizeType)
                     {
                         case SIZE_RESTORED://窗体还原时恢复显示
                             timerOpacity.Start();
@@ -1090,8 +1089,8 @@ namespace daltavik.client
         {
             // LParam packs the cursor's screen coordinates, with x in the low word and y in the
             // high word. They are converted to client coordinates before testing.
-            int int32 = m.LParam.ToInt32();
-            Point pt = new Point(Win32.LOWORD(int32), Win32.HIWORD(int32));
+            int pos = m.LParam.ToInt32();
+            Point pt = new Point(Win32.LOWORD(pos), Win32.HIWORD(pos));
             pt = base.PointToClient(pt);
             // An 8-pixel band along each edge is tested, corners before edges, and each zone gets
             // its own result code. Anything else returns 2, as does any point when _IsResize is
@@ -1103,48 +1102,48 @@ namespace daltavik.client
                 {
                     if (pt.Y <= 8)
                     {
-                        m.Result = new IntPtr(13);
+                        m.Result = new IntPtr((int)Win32.HitTest.TopLeft);
                     }
                     else if (pt.Y >= (base.Height - 8))
                     {
-                        m.Result = new IntPtr(0x10);
+                        m.Result = new IntPtr((int)Win32.HitTest.BottomLeft);
                     }
                     else
                     {
-                        m.Result = new IntPtr(10);
+                        m.Result = new IntPtr((int)Win32.HitTest.Left);
                     }
                 }
                 else if (pt.X >= (base.Width - 8))
                 {
                     if (pt.Y <= 8)
                     {
-                        m.Result = new IntPtr(14);
+                        m.Result = new IntPtr((int)Win32.HitTest.TopRight);
                     }
                     else if (pt.Y >= (base.Height - 8))
                     {
-                        m.Result = new IntPtr(0x11);
+                        m.Result = new IntPtr((int)Win32.HitTest.BottomRight);
                     }
                     else
                     {
-                        m.Result = new IntPtr(11);
+                        m.Result = new IntPtr((int)Win32.HitTest.Right);
                     }
                 }
                 else if (pt.Y <= 8)
                 {
-                    m.Result = new IntPtr(12);
+                    m.Result = new IntPtr((int)Win32.HitTest.Top);
                 }
                 else if (pt.Y >= (base.Height - 8))
                 {
-                    m.Result = new IntPtr(15);
+                    m.Result = new IntPtr((int)Win32.HitTest.Bottom);
                 }
                 else
                 {
-                    m.Result = new IntPtr(2);
+                    m.Result = new IntPtr((int)Win32.HitTest.Caption);
                 }
             }
             else
             {
-                m.Result = new IntPtr(2);
+                m.Result = new IntPtr((int)Win32.HitTest.Caption);
             }
         }
 
@@ -1156,32 +1155,30 @@ namespace daltavik.client
             if ((DefaultRedio_Btn.ButtonState == "Normal") || (DefaultRedio_Btn.ButtonState == null))
             {
                 DefaultRedio_Btn.ButtonState = "Change";
-                ElementObject obj = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(DefaultRedio_Btn);
+                ElementObject ele = new ElementObject();
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(DefaultRedio_Btn);
                 bDefault = false;
 
                 CustomRedio_Btn.ButtonState = "Change";
-                ElementObject obj1 = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(CustomRedio_Btn);
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(CustomRedio_Btn);
                 bCustomize = true;
             }
             else
             {
                 DefaultRedio_Btn.ButtonState = "Normal";
-                ElementObject obj = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(DefaultRedio_Btn);
+                ElementObject ele = new ElementObject();
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(DefaultRedio_Btn);
                 bDefault = true;
                 CustomRedio_Btn.ButtonState = "Normal";
-                ElementObject obj1 = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(CustomRedio_Btn);
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(CustomRedio_Btn);
                 bCustomize = false;
             }
 
@@ -1205,32 +1202,30 @@ namespace daltavik.client
             if ((CustomRedio_Btn.ButtonState == "Normal") || (CustomRedio_Btn.ButtonState == null))
             {
                 CustomRedio_Btn.ButtonState = "Change";
-                ElementObject obj = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(CustomRedio_Btn);
+                ElementObject ele = new ElementObject();
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(CustomRedio_Btn);
                 bCustomize = true;
 
                 DefaultRedio_Btn.ButtonState = "Change";
-                ElementObject obj1 = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(DefaultRedio_Btn);
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(DefaultRedio_Btn);
                 bDefault = false;
             }
             else
             {
                 CustomRedio_Btn.ButtonState = "Normal";
-                ElementObject obj = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(CustomRedio_Btn);
+                ElementObject ele = new ElementObject();
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(CustomRedio_Btn);
                 bCustomize = false;
                 DefaultRedio_Btn.ButtonState = "Normal";
-                ElementObject obj1 = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(DefaultRedio_Btn);
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(DefaultRedio_Btn);
                 bDefault = true;
             }
 
@@ -1255,36 +1250,34 @@ namespace daltavik.client
             if ((NoSound_Btn.ButtonState == "Normal") || (NoSound_Btn.ButtonState == null))
             {
                 NoSound_Btn.ButtonState = "Change";
-                ElementObject obj = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(NoSound_Btn);
+                ElementObject ele = new ElementObject();
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(NoSound_Btn);
                 bNoSound = true;
 
                 ParamLists.audio_source = 0;
 
                 RecordCurrent_Btn.ButtonState = "Change";
-                ElementObject obj1 = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(RecordCurrent_Btn);
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(RecordCurrent_Btn);
                 bCurrent = false;
             }
             else
             {
                 NoSound_Btn.ButtonState = "Normal";
-                ElementObject obj = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(NoSound_Btn);
+                ElementObject ele = new ElementObject();
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(NoSound_Btn);
                 bNoSound = false;
 
                 ParamLists.audio_source = 1;
                 RecordCurrent_Btn.ButtonState = "Normal";
-                ElementObject obj1 = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(RecordCurrent_Btn);
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(RecordCurrent_Btn);
                 bCurrent = true;
             }
             Next_Btn.Select();
@@ -1299,34 +1292,32 @@ namespace daltavik.client
             if ((RecordCurrent_Btn.ButtonState == "Normal") || (RecordCurrent_Btn.ButtonState == null))
             {
                 RecordCurrent_Btn.ButtonState = "Change";
-                ElementObject obj = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(RecordCurrent_Btn);
+                ElementObject ele = new ElementObject();
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(RecordCurrent_Btn);
                 bCurrent = false;
 
                 NoSound_Btn.ButtonState = "Change";
-                ElementObject obj1 = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(NoSound_Btn);
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(NoSound_Btn);
                 bNoSound = true;
                 ParamLists.audio_source = 0;
             }
             else
             {
                 RecordCurrent_Btn.ButtonState = "Normal";
-                ElementObject obj = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(RecordCurrent_Btn);
+                ElementObject ele = new ElementObject();
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(RecordCurrent_Btn);
                 bCurrent = true;
 
                 NoSound_Btn.ButtonState = "Normal";
-                ElementObject obj1 = new ElementObject();
-                obj.IsChange = true;
-                obj.ActiveFrm = this;
-                obj.SetConSkinProChange(NoSound_Btn);
+                ele.IsChange = true;
+                ele.ActiveFrm = this;
+                ele.SetConSkinProChange(NoSound_Btn);
                 bNoSound = false;
                 ParamLists.audio_source = 1;
             }
@@ -1390,8 +1381,8 @@ namespace daltavik.client
             ParamLists.PicFormat = "bmp";
             ParamLists.PicFrameRate = Convert.ToString(15 * 1000);
             // Width and height start at the SWF frame size, truncated to int.
-            ParamLists.PicWidth = (int)ParamLists.swfInfo.FrameXmax;
-            ParamLists.PicHeight = (int)ParamLists.swfInfo.FrameYmax;
+            ParamLists.PicWidth = ParamLists.swfInfo.FrameXmax;
+            ParamLists.PicHeight = ParamLists.swfInfo.FrameYmax;
 
         }
 
@@ -1503,8 +1494,8 @@ namespace daltavik.client
                 txtPictureHeight.Visible = false;
                 txtPictureWidth.Visible = false;
                 lblFu.Visible = false;
-                ParamLists.PicWidth = Convert.ToInt32(ParamLists.swfInfo.FrameXmax);
-                ParamLists.PicHeight = Convert.ToInt32(ParamLists.swfInfo.FrameYmax);
+                ParamLists.PicWidth = ParamLists.swfInfo.FrameXmax;
+                ParamLists.PicHeight = ParamLists.swfInfo.FrameYmax;
             }
             else
             {
@@ -1636,8 +1627,8 @@ namespace daltavik.client
             // size must be between 16 and 2048 in both directions.
             this.txtPictureWidth.Maximum = 2048;
             this.txtPictureHeight.Maximum = 2048;
-            this.txtPictureWidth.Value = Convert.ToInt32(ParamLists.swfInfo.FrameXmax);
-            this.txtPictureHeight.Value = Convert.ToInt32(ParamLists.swfInfo.FrameYmax);
+            this.txtPictureWidth.Value = ParamLists.swfInfo.FrameXmax;
+            this.txtPictureHeight.Value = ParamLists.swfInfo.FrameYmax;
         }
 
         #region 窗体设计器生成的代码

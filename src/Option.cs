@@ -63,7 +63,7 @@ namespace daltavik.client
         /// Default_Radio_CheckedChanged does not restore combo defaults, because no combo has a
         /// default index in its Tag yet.
         /// </summary>
-        bool isFirstBind = false;
+        bool isBound = false;
         /// <summary>
         /// Ini file under the all-users application data folder; FrequencyVideo_Shown reads the
         /// saved profile id from section OptionsProfile and Next_Btn_Click writes it back.
@@ -214,8 +214,8 @@ namespace daltavik.client
                 // A return of 0 is the only case in which the block is read back and the menu is
                 // built; any other value shows the folder path in a message box. The block is
                 // freed in every case, in the finally below.
-                int needUpdate = XmlHelper.praseXMLFolder(Application.StartupPath + "\\profile", structPtr);
-                if (needUpdate == 0)
+                int parseResult = XmlHelper.praseXMLFolder(Application.StartupPath + "\\profile", structPtr);
+                if (parseResult == 0)
                 {
                     UtilityHelper.GroupProfile tmpGroupProfile =
                                             (UtilityHelper.GroupProfile)Marshal.PtrToStructure
@@ -315,7 +315,7 @@ namespace daltavik.client
             // A group id missing from dicImageIcon throws KeyNotFoundException, which ends the
             // whole build in the catch of addRadApplicationMenuItem.
             Rectangle rect = dicImageIcon[listProfile[0].groupId + ""];
-            rootItem.Image = (Image)ImageHelper.getImageFromImageFile(BigImage, rect.X, rect.Y, rect.Width, rect.Height);
+            rootItem.Image = ImageHelper.getImageFromImageFile(BigImage, rect.X, rect.Y, rect.Width, rect.Height);
             rootItem.Name = "NewRadMenuItem_0";
             rootItem.Text = Marshal.PtrToStringAnsi(listProfile[0].groupName[0]);
             rootItem.Overflow = ToolStripItemOverflow.Always;
@@ -345,7 +345,7 @@ namespace daltavik.client
                     recti = dicImageIconList[iconKey];
                 else
                     recti = dicImageIconList[listProfile[i].groupId + ""];
-                childItem.Image = (Image)ImageHelper.getImageFromImageFile(BigImage, recti.X, recti.Y, recti.Width, recti.Height);
+                childItem.Image = ImageHelper.getImageFromImageFile(BigImage, recti.X, recti.Y, recti.Width, recti.Height);
                 childItem.Name = "RightNewToolStripMenuItem_" + (i + 1);
                 // The profile description becomes the hover text.
                 childItem.ToolTipText = Marshal.PtrToStringAnsi(listProfile[i].desc[0]);
@@ -407,7 +407,7 @@ namespace daltavik.client
             ParamLists.Format = ((ToolStripMenuItem)sender).AccessibleDescription;
             ParamLists.device = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
             // MergeIndex holds the group id.
-            gID = Convert.ToInt32(((ToolStripMenuItem)sender).MergeIndex);
+            gID = ((ToolStripMenuItem)sender).MergeIndex;
             // Rebinds the combos from CusConfig, which this handler leaves unchanged, so the lists
             // come from the configuration last copied by FrequencyVideo_Shown or
             // Profilesform_SubClick.
@@ -506,7 +506,7 @@ namespace daltavik.client
                                 CusConfig.Add(i);
                             }
                             CustPro = item;
-                            ProfileMsg_Pic.Image = (Bitmap)result;
+                            ProfileMsg_Pic.Image = result;
                             // Name "Phone" with Format "mp4" gives the label "Phone(*.mp4)".
                             ProfileMsg_Lable.Text = item.Name + "(*." + item.Format + ")";
                             daltavik.Utility.ParamLists.videodisable = 0;
@@ -532,7 +532,7 @@ namespace daltavik.client
                             cbImageType.Text = item.Format;
                             cbPictureSize.SelectedIndex = 0;
                             ProfileMsg_Lable.Text = item.Name;
-                            ProfileMsg_Pic.Image = (Bitmap)result;
+                            ProfileMsg_Pic.Image = result;
                             Next_Btn.Enabled = !string.IsNullOrEmpty(ProfileMsg_Lable.Text);
                         }
                         break;
@@ -793,47 +793,48 @@ namespace daltavik.client
             // edges, and each zone returns its own code.
             if (_IsResize)
             {
-                // Left band: the top corner gives 13, the bottom corner 16 and the rest 10; on an
-                // 872×550 form, (4,300) gives 10.
+                // Left band: the top corner gives TopLeft, the bottom corner BottomLeft and the
+                // rest Left; on an 872×550 form, (4,300) gives Left.
                 if (point.X <= 8)
                 {
                     if (point.Y <= 8)
-                        m.Result = (System.IntPtr)13;
+                        m.Result = new IntPtr((int)Win32.HitTest.TopLeft);
                     else if (point.Y >= this.Height - 8)
-                        m.Result = (System.IntPtr)16;
+                        m.Result = new IntPtr((int)Win32.HitTest.BottomLeft);
                     else
-                        m.Result = (System.IntPtr)10;
+                        m.Result = new IntPtr((int)Win32.HitTest.Left);
 
                 }
                 else if (point.X < this.Width - 8)
                 {
-                    // Middle column: the top band gives 12, the bottom band 15 and the interior 2;
-                    // on an 872×550 form, (400,546) gives 15.
+                    // Middle column: the top band gives Top, the bottom band Bottom and the interior
+                    // Caption; on an 872×550 form, (400,546) gives Bottom.
                     if (point.Y <= 8)
-                        m.Result = (System.IntPtr)12;
+                        m.Result = new IntPtr((int)Win32.HitTest.Top);
                     else if (point.Y >= this.Height - 8)
-                        m.Result = (System.IntPtr)15;
+                        m.Result = new IntPtr((int)Win32.HitTest.Bottom);
                     else
-                        m.Result = (System.IntPtr)2;
+                        m.Result = new IntPtr((int)Win32.HitTest.Caption);
 
                 }
                 else
                 {
-                    // Right band: the top corner gives 14, the bottom corner 17 and the rest 11.
+                    // Right band: the top corner gives TopRight, the bottom corner BottomRight and
+                    // the rest Right.
                     if (point.Y <= 8)
-                        m.Result = (System.IntPtr)14;
+                        m.Result = new IntPtr((int)Win32.HitTest.TopRight);
                     else if (point.Y >= this.Height - 8)
-                        m.Result = (System.IntPtr)17;
+                        m.Result = new IntPtr((int)Win32.HitTest.BottomRight);
                     else
-                        m.Result = (System.IntPtr)11;
+                        m.Result = new IntPtr((int)Win32.HitTest.Right);
 
                 }
 
             }
             else
             {
-                // Without _IsResize every point gets code 2, whatever its position.
-                m.Result = (System.IntPtr)2;
+                // Without _IsResize every point gets Caption, whatever its position.
+                m.Result = new IntPtr((int)Win32.HitTest.Caption);
             }
 
         }
@@ -855,7 +856,7 @@ namespace daltavik.client
             // Restores defaults only when entering Default mode after a bind: each combo with
             // items returns to the index bindControlList saved in its Tag, and each change fires
             // that combo's handler, rewriting ParamLists.
-            if (bDefault && isFirstBind)
+            if (bDefault && isBound)
             {
                 // A frame-rate list bound with default 1 and then changed to 3 in Customize mode
                 // returns to 1 here.
@@ -1182,8 +1183,8 @@ namespace daltavik.client
                 txtPictureWidth.Visible = false;
                 lblFu.Visible = false;
                 // A 550×400 frame gives PicWidth 550 and PicHeight 400.
-                ParamLists.PicWidth = Convert.ToInt32(ParamLists.swfInfo.FrameXmax);
-                ParamLists.PicHeight = Convert.ToInt32(ParamLists.swfInfo.FrameYmax);
+                ParamLists.PicWidth = ParamLists.swfInfo.FrameXmax;
+                ParamLists.PicHeight = ParamLists.swfInfo.FrameYmax;
             }
             else
             {
@@ -1223,7 +1224,7 @@ namespace daltavik.client
                         Rectangle rect = proFiles1.ProfileIconsExList[item.Icon];
                         Bitmap result = getImageFromImageFile(proFiles1.ProfileIconsExImage, rect.X, rect.Y, rect.Width, rect.Height);
                         ProfileMsg_Lable.Text = item.Name;
-                        ProfileMsg_Pic.Image = (Bitmap)result;
+                        ProfileMsg_Pic.Image = result;
                         break;
                     }
                 }
@@ -1336,8 +1337,8 @@ namespace daltavik.client
             // Maximum; the SWF frame size must therefore lie within 16 to 2048.
             txtPictureWidth.Maximum = 2048;
             txtPictureHeight.Maximum = 2048;
-            txtPictureWidth.Value = Convert.ToInt32(ParamLists.swfInfo.FrameXmax);
-            txtPictureHeight.Value = Convert.ToInt32(ParamLists.swfInfo.FrameYmax);
+            txtPictureWidth.Value = ParamLists.swfInfo.FrameXmax;
+            txtPictureHeight.Value = ParamLists.swfInfo.FrameYmax;
         }
         /// <summary>
         /// Profile改变事件
@@ -1365,7 +1366,7 @@ namespace daltavik.client
                             CusConfig.Add(i);
                         }
                         CustPro = item;
-                        ProfileMsg_Pic.Image = (Bitmap)result;
+                        ProfileMsg_Pic.Image = result;
                         ProfileMsg_Lable.Text = item.Name + "(*." + item.Format + ")";
                         daltavik.Utility.ParamLists.videodisable = 0;
                         daltavik.Utility.ParamLists.ExtName = item.ExtName;
@@ -1388,7 +1389,7 @@ namespace daltavik.client
                         cbImageType.Text = item.Format;
                         cbPictureSize.SelectedIndex = 0;
                         ProfileMsg_Lable.Text = item.Name;
-                        ProfileMsg_Pic.Image = (Bitmap)result;
+                        ProfileMsg_Pic.Image = result;
                         Next_Btn.Enabled = !string.IsNullOrEmpty(ProfileMsg_Lable.Text);
                     }
                     break;
@@ -1419,8 +1420,8 @@ namespace daltavik.client
                 iHeight = fHeight - StartY;
             // Graphics.FromImage cannot draw into an indexed pixel format, so such a source makes
             // this method throw.
-            Bitmap Allimage = new Bitmap(iWidth, iHeight, AllBitmap.PixelFormat);
-            Graphics graphic = Graphics.FromImage(Allimage);
+            Bitmap piece = new Bitmap(iWidth, iHeight, AllBitmap.PixelFormat);
+            Graphics graphic = Graphics.FromImage(piece);
             graphic.InterpolationMode = InterpolationMode.HighQualityBicubic;
             graphic.SmoothingMode = SmoothingMode.HighQuality;
             graphic.DrawImage(AllBitmap, new Rectangle(0, 0, iWidth,
@@ -1428,7 +1429,7 @@ namespace daltavik.client
                 iHeight), GraphicsUnit.Pixel);
             // The returned bitmap is new and belongs to the caller.
             graphic.Dispose();
-            return Allimage;
+            return piece;
         }
 
         /// <summary>
@@ -1497,9 +1498,9 @@ namespace daltavik.client
             // one child per profile; children already in TempPorFileSubRList and the profile whose
             // Id equals SubTag start checked. On OK the temp lists are rebuilt from the checks and
             // the dropdown is refreshed.
-            Customize fTest = new Customize(proFiles1.Profilesform.OldSubTag);
-            fTest.treeView1.Nodes.Clear();
-            fTest.imageList1.Images.Clear();
+            Customize customizeDialog = new Customize(proFiles1.Profilesform.OldSubTag);
+            customizeDialog.treeView1.Nodes.Clear();
+            customizeDialog.imageList1.Images.Clear();
             // i counts groups, so each group's image index in imageList1 matches its node's image
             // index; both are added in the same order.
             int i = 0;
@@ -1509,12 +1510,12 @@ namespace daltavik.client
                 // profile icons elsewhere use this class's own cropper.
                 Rectangle rect = proFiles1.MenuIconsList[pfm.icon];
                 Bitmap result = ImageHelper.getImageFromImageFile((Bitmap)proFiles1.MenuIconsImage, rect.X, rect.Y, rect.Width, rect.Height);
-                fTest.imageList1.Images.Add(pfm.id.ToString(),
+                customizeDialog.imageList1.Images.Add(pfm.id.ToString(),
                     result
                     );
                 // The node key is the group id, and its Tag keeps the PorFileMenu so the OK branch
                 // can read it back.
-                TreeNode tnode = fTest.treeView1.Nodes.Add(pfm.id.ToString(),
+                TreeNode tnode = customizeDialog.treeView1.Nodes.Add(pfm.id.ToString(),
                     pfm.title,
                     i);
                 tnode.Tag = pfm;
@@ -1523,52 +1524,50 @@ namespace daltavik.client
                 i++;
                 foreach (ProfilesForm.ProfileIcon item in proFiles1.FileSubRList(pfm.id))
                 {
-                    TreeNode tchilI = new TreeNode();
-                    ProfilesForm.ProfileIcon tempsubI = (ProfilesForm.ProfileIcon)item;
                     // Child nodes get image index -2, and their Tag holds the ProfileIcon that the
                     // OK branch casts back.
-                    tchilI = tnode.Nodes.Add("",
-                        tempsubI.Name,
+                    TreeNode childNode = tnode.Nodes.Add("",
+                        item.Name,
                         -2);
-                    tchilI.Tag = item;
-                    tchilI.ImageKey = "无";
-                    tchilI.SelectedImageKey = "无"; 
-                    tchilI.StateImageIndex = StateImageMod.StateImage_0_UnSelect;
-                    if (tempsubI.Id == fTest.SubTag)
+                    childNode.Tag = item;
+                    childNode.ImageKey = "无";
+                    childNode.SelectedImageKey = "无"; 
+                    childNode.StateImageIndex = StateImageMod.StateImage_0_UnSelect;
+                    if (item.Id == customizeDialog.SubTag)
                     {
-                        tchilI.Checked = true;
-                        tchilI.StateImageIndex = StateImageMod.StateImage_1_SelectedAll;
+                        childNode.Checked = true;
+                        childNode.StateImageIndex = StateImageMod.StateImage_1_SelectedAll;
                         tnode.StateImageIndex = StateImageMod.StateImage_1_SelectedAll;
-                        fTest.CheckNodes(tchilI);
+                        customizeDialog.CheckNodes(childNode);
                     }
                     // CheckNodes on the dialog runs for every child, whether it ends up checked or
                     // not.
-                    if (proFiles1.TempPorFileSubRList.Contains(item) || item.Id == fTest.SubTag)
+                    if (proFiles1.TempPorFileSubRList.Contains(item) || item.Id == customizeDialog.SubTag)
                     {
-                        tchilI.Checked = true;
-                        tchilI.StateImageIndex = StateImageMod.StateImage_1_SelectedAll;
+                        childNode.Checked = true;
+                        childNode.StateImageIndex = StateImageMod.StateImage_1_SelectedAll;
                         tnode.StateImageIndex = StateImageMod.StateImage_1_SelectedAll;
 
-                        fTest.CheckNodes(tchilI);
+                        customizeDialog.CheckNodes(childNode);
                     }
                     else
                     {
-                        tchilI.Checked = false;
-                        tchilI.StateImageIndex = StateImageMod.StateImage_0_UnSelect;
+                        childNode.Checked = false;
+                        childNode.StateImageIndex = StateImageMod.StateImage_0_UnSelect;
                         tnode.StateImageIndex = StateImageMod.StateImage_0_UnSelect;
-                        fTest.CheckNodes(tchilI);
+                        customizeDialog.CheckNodes(childNode);
                     }
                 }
             }
             // The dialog is modal, and the lists change only when it returns OK.
-            fTest.ShowDialog();
-            if (fTest.DialogResult == DialogResult.OK)
+            customizeDialog.ShowDialog();
+            if (customizeDialog.DialogResult == DialogResult.OK)
             {
                 // Both temp lists are rebuilt from scratch, so anything left unchecked in the
                 // dialog is dropped.
                 proFiles1.TempPorFileMenuRList.Clear();
                 proFiles1.TempPorFileSubRList.Clear();
-                foreach (TreeNode tnode in fTest.treeView1.Nodes)
+                foreach (TreeNode tnode in customizeDialog.treeView1.Nodes)
                 {
                     // A group is kept when its node is checked or its state image is
                     // StateImage_2_SelectedPart.
@@ -1580,10 +1579,10 @@ namespace daltavik.client
                         ProfilesForm.ProfileIcon item = (ProfilesForm.ProfileIcon)node.Tag;
                         // The SubTag profile is always kept, and its group is added even when the
                         // group node itself qualified neither way.
-                        if (node.Checked || item.Id == fTest.SubTag)
+                        if (node.Checked || item.Id == customizeDialog.SubTag)
                         {
                             proFiles1.TempPorFileSubRList.Add(item);
-                            if (item.Id == fTest.SubTag)
+                            if (item.Id == customizeDialog.SubTag)
                             {
                                 if (!proFiles1.TempPorFileMenuRList.Contains((ProFiles.PorFileMenu)tnode.Tag))
                                     proFiles1.TempPorFileMenuRList.Add((ProFiles.PorFileMenu)tnode.Tag);
@@ -1598,7 +1597,7 @@ namespace daltavik.client
                 proFiles1.AddProMain();
                 proFiles1.AddSub();
             }
-            fTest.Dispose();
+            customizeDialog.Dispose();
 
         }
 
@@ -1625,15 +1624,15 @@ namespace daltavik.client
                 {
 
                     string key = tmp.m_strName;
-                    string vle = tmp.m_strValue;
+                    string value = tmp.m_strValue;
                     // Entries with an empty name or value are skipped, so an item whose entries
                     // are all incomplete yields an empty table.
-                    if (!string.IsNullOrEmpty(key) && !string.IsNullOrEmpty(vle))
+                    if (!string.IsNullOrEmpty(key) && !string.IsNullOrEmpty(value))
                     {
                         DataRow row1 = dt.NewRow();
                         row1.BeginEdit();
                         row1["Key"] = key;
-                        row1["Value"] = vle;
+                        row1["Value"] = value;
                         row1.EndEdit();
                         dt.Rows.Add(row1);
                         row1.AcceptChanges();
@@ -1721,7 +1720,7 @@ namespace daltavik.client
         /// <param name="ItemList"></param>
         private void bindControlList(string profileName, string Type, DataTable ItemList, int defaultIndex, bool isEnble)
         {
-            // An empty table changes nothing, not even isFirstBind.
+            // An empty table changes nothing, not even isBound.
             if (ItemList.Rows.Count == 0)
                 return;
             //视频帧率
@@ -1892,7 +1891,7 @@ namespace daltavik.client
                 cbAudioBitRate.Tag = defaultIndex;
             }
             // Records that at least one combo now has a default index stored in its Tag.
-            isFirstBind = true;
+            isBound = true;
 
         }
         #endregion
