@@ -81,14 +81,7 @@ namespace daltavik.client
         protected void From_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
-            {
-                WindowsSendMessage.TAGWINDOWSMESSAGE msg;
-                msg.ControlName = null;
-                msg.ControlType = null;
-                msg.FormName = this.Text;
-                msg.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
-                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(msg));
-            }
+                ReportToSkinEditor(null, null);
         }
 
         /// <summary>
@@ -101,13 +94,18 @@ namespace daltavik.client
                 string controlType = sender.GetType().Name;
                 string controlName = string.Empty;
                 Fun.getControlInfo(controlType, sender, out controlName);
-                WindowsSendMessage.TAGWINDOWSMESSAGE msg;
-                msg.ControlName = controlName;
-                msg.ControlType = controlType;
-                msg.FormName = this.Text;
-                msg.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
-                WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(msg));
+                ReportToSkinEditor(controlName, controlType);
             }
+        }
+
+        private void ReportToSkinEditor(string controlName, string controlType)
+        {
+            WindowsSendMessage.TAGWINDOWSMESSAGE msg;
+            msg.ControlName = controlName;
+            msg.ControlType = controlType;
+            msg.FormName = this.Text;
+            msg.FormHandle = WindowsSendMessage.FindWindow(null, this.Text);
+            WindowsSendMessage.SendCopyData(WindowsSendMessage.FindWindow(null, "SetSkinMainFrm"), 1900, UtilityHelper.StructToBytes(msg));
         }
 
         /// <summary>
